@@ -38,6 +38,7 @@ namespace ASTAS2_DLL
         /// </summary>
         public const int NO_ERR = 0;
         public const int ERR = 1;
+        public const int NO_ERROR = NO_ERR;
         public const byte DUMMY_NODE_ID = 0xFE;
         public const byte DUMMY_NODE_CHN = 0xFF;
 

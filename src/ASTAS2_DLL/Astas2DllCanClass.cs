@@ -105,6 +105,14 @@ namespace ASTAS2_DLL
         public const int CAN_HW_PEAK = 0;
         public const int CAN_HW_SYSTEC = 1;
         public const int CAN_HW_NONE = 255;
+        public const int CAN_HW_DEVICE_PEAK_CAN = CAN_HW_PEAK;
+        public const int CAN_HW_DEVICE_SYSTEC_CAN = CAN_HW_SYSTEC;
+
+        public enum CAN_HW_DEVICE : uint
+        {
+            CAN_HWDEVICE_PCAN = CAN_HW_PEAK,
+            CAN_HWDEVICE_TINYCAN = CAN_HW_SYSTEC
+        }
 
         public const int CAN_BAUD_1000000 = 0;      //  1 MBit/s
         public const int CAN_BAUD_500000 = 2;      //  500 kBit/s
@@ -114,6 +122,17 @@ namespace ASTAS2_DLL
         public const int CAN_BAUD_20000 = 7;      //   20 kBit/s
         public const int CAN_BAUD_10000 = 8;      //   10 kBit/s
         public const int CAN_BAUD_DEFAULT = 4;
+
+        public enum CAN_BAUDRATE : uint
+        {
+            CAN_BAUD_1000kHz = CAN_BAUD_1000000,
+            CAN_BAUD_500kHz = CAN_BAUD_500000,
+            CAN_BAUD_250kHz = CAN_BAUD_250000,
+            CAN_BAUD_125kHz = CAN_BAUD_125000,
+            CAN_BAUD_50kHz = CAN_BAUD_50000,
+            CAN_BAUD_25kHz = CAN_BAUD_20000,
+            CAN_BAUD_10kHz = CAN_BAUD_10000
+        }
 
         // bus timing register values for the Systec adapter
         private const ushort SYSTEC_BTR_10K = 0x672F;

@@ -31,6 +31,20 @@ namespace ASTAS2_DLL {
         public const byte COMMU_PORT_SERIAL	    = 2;
         public const byte COMMU_PORT_USB	    = 3;
         public const byte COMMU_PORT_DEFAULT	= COMMU_PORT_CAN;
+        public const byte COMMU_PORT_USB_HID    = COMMU_PORT_USB;
+
+        // Namen des Programms fuer dieselben Ports
+        public const byte COMMUNICATIONPORT_CAN     = COMMU_PORT_CAN;
+        public const byte COMMUNICATIONPORT_SERIAL  = COMMU_PORT_SERIAL;
+        public const byte COMMUNICATIONPORT_USB     = COMMU_PORT_USB;
+
+        public enum COMMU_PORT : uint
+        {
+            COMMU_PORT_NONE = Astas2DllCommuClass.COMMU_PORT_NONE,
+            COMMU_PORT_CAN = Astas2DllCommuClass.COMMU_PORT_CAN,
+            COMMU_PORT_SERIAL = Astas2DllCommuClass.COMMU_PORT_SERIAL,
+            COMMU_PORT_USB_HID = Astas2DllCommuClass.COMMU_PORT_USB
+        }
 
         // 通讯
         public const int COMMU_NO_ERR           = 0;
@@ -527,6 +541,291 @@ namespace ASTAS2_DLL {
                 _cUsbHid.bSDOTx = false;
                 _cUsbHid.bSDORx = false;
             }
+            return i32Status;
+        }
+
+        /* CANOpen 读SDO: 4 Datenbytes der Antwort nach u8Data[0..3] */
+        public int CommuNodeReadSDO(byte u8NodeID, ushort u16Idx, byte u8SubIdx, byte u8Len, ref byte[] u8Data)
+        {
+            int i32Status   = COMMU_NO_ERR;
+            Astas2DllCanClass._CANOpenMsgData sRdCmd;
+            Astas2DllCanClass._CANOpenMsgData sRd = new Astas2DllCanClass._CANOpenMsgData();
+
+            sRdCmd = new Astas2DllCanClass._CANOpenMsgData();
+            sRdCmd.u8Data = new byte[4];
+            sRdCmd.u16Idx       = u16Idx;
+            sRdCmd.u8SubIdx     = u8SubIdx;
+            sRdCmd.u8LenCS      = CANOPEN_READ_UNKNOWN;
+
+            i32Status = CommuNodeTransfer(u8NodeID, ref sRdCmd, SUB_CMD_ASTOV_OBJ1_RD, null, ref sRd);
+
+            // Antwort 0x4F/0x4B/0x47/0x43 (bzw. 0x40) mit gleichem Idx und SubIdx
+            if (i32Status == COMMU_NO_ERR)
+            {
+                if ((sRd.u8LenCS & 0xF0) == CANOPEN_READ_UNKNOWN && sRd.u16Idx == u16Idx && sRd.u8SubIdx == u8SubIdx)
+                {
+                    for (int i = 0; i < 4 && i < u8Data.Length; i++) u8Data[i] = sRd.u8Data[i];
+                }
+                else
+                {
+                    i32Status = CommuPortErr(3);
+                }
+            }
+            return i32Status;
+        }
+
+        /* CANOpen 写SDO String: CAN segmentiert, seriell/USB STRING_WR */
+        public int CommuNodeWriteString(byte u8NodeID, ushort u16Idx, byte u8SubIdx, byte u8BlkLen, uint u32Len, ref string strWr)
+        {
+            int i32Status   = COMMU_NO_ERR;
+            Astas2DllCanClass._CANOpenMsgData sWrCmd;
+            Astas2DllCanClass._CANOpenMsgData sRd = new Astas2DllCanClass._CANOpenMsgData();
+            byte[] au8Str = new byte[u32Len];
+
+            byte[] au8Tmp = System.Text.Encoding.UTF8.GetBytes(strWr ?? "");
+            Array.Copy(au8Tmp, au8Str, Math.Min(au8Tmp.Length, au8Str.Length));
+
+            sWrCmd = new Astas2DllCanClass._CANOpenMsgData();
+            sWrCmd.u8Data       = BitConverter.GetBytes(u32Len);
+            sWrCmd.u16Idx       = u16Idx;
+            sWrCmd.u8SubIdx     = u8SubIdx;
+            sWrCmd.u8LenCS      = Astas2DllCanClass.CANOPEN_WRITE_STRING;
+
+            // seriell/USB: der ganze String im Datenteil (max. 44 Bytes)
+            byte[] au8Frame = new byte[Astas2DllSerialClass.SERIAL_DATA_CNT];
+            Array.Copy(au8Str, au8Frame, Math.Min(au8Str.Length, au8Frame.Length));
+
+            i32Status = CommuNodeTransfer(u8NodeID, ref sWrCmd, SUB_CMD_ASTOV_STRING_WR, au8Frame, ref sRd);
+
+            if (i32Status == COMMU_NO_ERR && !(sRd.u8LenCS == Astas2DllCanClass.CANOPEN_WRITE_ACK && sRd.u16Idx == u16Idx && sRd.u8SubIdx == u8SubIdx))
+            {
+                i32Status = CommuPortErr(3);
+            }
+
+            /* Segmente zu je 7 Bytes (u8BlkLen) auf der SDO-Schreib-ID */
+            if (i32Status == COMMU_NO_ERR && u32CommuPort == COMMU_PORT_CAN)
+            {
+                Astas2DllCanClass._CANMsgData sMsgWr = new Astas2DllCanClass._CANMsgData();
+                sMsgWr.CANMsg.DATA = new byte[8];
+                sMsgWr.CANMsg.ID  = _cCan.m_CANOpenNodeData[u8NodeID].u32IdSDOWr;
+                sMsgWr.CANMsg.LEN = (byte)8;
+
+                int i32Toggle = 0;
+                uint u32Pos = 0;
+
+                while (u32Pos < u32Len)
+                {
+                    uint u32Cnt = Math.Min(u8BlkLen, u32Len - u32Pos);
+                    bool bLast = (u32Pos + u32Cnt) >= u32Len;
+
+                    // Toggle-Bit, Anzahl der freien Bytes, letztes Segment
+                    sMsgWr.CANMsg.DATA[0] = (byte)((i32Toggle == 0 ? Astas2DllCanClass.CANOPEN_STRING_M00 : Astas2DllCanClass.CANOPEN_STRING_M10)
+                                            | ((7 - u32Cnt) << 1) | (bLast ? 1u : 0u));
+                    for (int i = 0; i < 7; i++) sMsgWr.CANMsg.DATA[i + 1] = (i < u32Cnt) ? au8Str[u32Pos + i] : (byte)0;
+
+                    i32Status = _cCan.CanSendMessage(ref sMsgWr.CANMsg, 0);
+                    Thread.Sleep(Astas2DllCanClass.CANOPEN_STRING_PAUSE);
+
+                    byte u8Ack = _cCan.m_CANMsgData[_cCan.m_CANOpenNodeData[u8NodeID].u32IdSDORd].CANMsg.DATA[0];
+                    if (i32Status != COMMU_NO_ERR || u8Ack != (i32Toggle == 0 ? Astas2DllCanClass.CANOPEN_STRING_S20 : Astas2DllCanClass.CANOPEN_STRING_S30))
+                    {
+                        i32Status = 22;
+                        break;
+                    }
+
+                    u32Pos += u32Cnt;
+                    i32Toggle ^= 1;
+                }
+
+                _cCan.bSDOTx = false;
+                _cCan.bSDORx = false;
+            }
+            return i32Status;
+        }
+
+        /* Struktur lesen (STRU_RD): 52 Bytes aus aData, aRsv und aExtd */
+        public unsafe int CommuNodeReadStruct(byte u8NodeID, ushort u16Idx, byte u8SubIdx, uint u32Len, ref byte[] u8Data)
+        {
+            Astas2DllCanClass._CANOpenMsgData sCmd = new Astas2DllCanClass._CANOpenMsgData();
+            Astas2DllCanClass._CANOpenMsgData sRd = new Astas2DllCanClass._CANOpenMsgData();
+            sCmd.u8Data = BitConverter.GetBytes(u32Len);
+            sCmd.u16Idx = u16Idx;
+            sCmd.u8SubIdx = u8SubIdx;
+            sCmd.u8LenCS = ODL_TYPE_STRUC;
+
+            int i32Status = CommuNodeTransfer(u8NodeID, ref sCmd, SUB_CMD_ASTOV_STRU_RD, null, ref sRd);
+
+            if (i32Status == COMMU_NO_ERR)
+            {
+                if (sRd.u8LenCS != SDO_ABORT && sRd.u16Idx == u16Idx && sRd.u8SubIdx == u8SubIdx)
+                    Array.Copy(m_u8StructRx, u8Data, Math.Min(m_u8StructRx.Length, u8Data.Length));
+                else
+                    i32Status = CommuPortErr(3);
+            }
+            return i32Status;
+        }
+
+        /* Struktur schreiben (STRU_WR), u16WrBits: freigegebene Felder */
+        public int CommuNodeWriteStruct(byte u8NodeID, ushort u16Idx, byte u8SubIdx, uint u32Len, ref byte[] u8Data, ushort u16WrBits)
+        {
+            Astas2DllCanClass._CANOpenMsgData sCmd = new Astas2DllCanClass._CANOpenMsgData();
+            Astas2DllCanClass._CANOpenMsgData sRd = new Astas2DllCanClass._CANOpenMsgData();
+            byte[] au8Struct = new byte[STRUC_DATA_CNT];
+
+            sCmd.u8Data = BitConverter.GetBytes((uint)u16WrBits);
+            sCmd.u16Idx = u16Idx;
+            sCmd.u8SubIdx = u8SubIdx;
+            sCmd.u8LenCS = ODL_TYPE_STRUC;
+            Array.Copy(u8Data, au8Struct, Math.Min(Math.Min(u32Len, (uint)u8Data.Length), STRUC_DATA_CNT));
+
+            int i32Status = CommuNodeTransfer(u8NodeID, ref sCmd, SUB_CMD_ASTOV_STRU_WR, au8Struct, ref sRd);
+
+            if (i32Status == COMMU_NO_ERR && !(sRd.u8LenCS == Astas2DllCanClass.CANOPEN_WRITE_ACK && sRd.u16Idx == u16Idx && sRd.u8SubIdx == u8SubIdx))
+            {
+                i32Status = CommuPortErr(3);
+            }
+            return i32Status;
+        }
+
+        /* Strukturdaten: aData + aRsv + aExtd */
+        public const int STRUC_DATA_CNT = 52;
+        private byte[] m_u8StructRx = new byte[STRUC_DATA_CNT];
+
+        public const byte CANOPEN_READ_UNKNOWN = Astas2DllCanClass.CANOPEN_READ_UNKOWN;
+        private const byte SDO_ABORT = 0x80;
+
+        /* Fehlercode nach Port: 2x CAN, 3x seriell, 4x USB */
+        private int CommuPortErr(int i32Err)
+        {
+            if (u32CommuPort == COMMU_PORT_SERIAL) return 30 + i32Err;
+            if (u32CommuPort == COMMU_PORT_USB) return 40 + i32Err;
+            return 20 + i32Err;
+        }
+
+        /// <summary>
+        /// Sends one request on the active port and hands back the reply's command byte, index,
+        /// sub-index and SDO data. On serial and USB au8Frame fills aData+aRsv+aExtd, and the
+        /// reply's 52 bytes land in m_u8StructRx. Structs have no CAN transfer: 22.
+        /// </summary>
+        private unsafe int CommuNodeTransfer(byte u8NodeID, ref Astas2DllCanClass._CANOpenMsgData sMsgWr, byte u8SubCmd, byte[] au8Frame, ref Astas2DllCanClass._CANOpenMsgData sRd)
+        {
+            int i32Status = COMMU_NO_ERR;
+            byte[] au8Rx = new byte[STRUC_DATA_CNT];
+
+            sRd.u8Data = new byte[4];
+
+            if (u32CommuPort == COMMU_PORT_CAN)
+            {
+                if (u8SubCmd == SUB_CMD_ASTOV_STRU_RD || u8SubCmd == SUB_CMD_ASTOV_STRU_WR)
+                {
+                    i32Status = 22;
+                }
+                else if (CommuCanWaitTx() == COMMU_ERR)     // 通讯超时
+                {
+                    i32Status = 24;
+                }
+                else
+                {
+                    i32Status = _cCan.CanOpenSendMessage(ref sMsgWr, u8NodeID, 1);
+
+                    if (i32Status == COMMU_NO_ERR && _cCan.bSDOTxRxErr == false)
+                    {
+                        sRd = _cCan.m_CANOpenNodeData[u8NodeID].CANOpenMsg;
+                    }
+                    else
+                    {
+                        i32Status = 22;
+                    }
+                }
+
+                // Beim segmentierten String folgen noch die Segmente
+                if (u8SubCmd != SUB_CMD_ASTOV_STRING_WR || i32Status != COMMU_NO_ERR)
+                {
+                    _cCan.bSDOTx    = false;
+                    _cCan.bSDORx    = false;
+                }
+            }
+
+            if (u32CommuPort == COMMU_PORT_SERIAL)
+            {
+                Astas2DllSerialClass._SerialDataFrame	_SerialDataFrameWr;
+
+                _SerialDataFrameWr = _cSerial.m_SerialDataFrame[1];
+                _SerialDataFrameWr.sHead.u8Cmd  = CMD_ASTOV;
+
+                if (CommuSerialWaitTx() == COMMU_ERR)     // 通讯超时
+                {
+                    i32Status = 34;
+                }
+                else
+                {
+                    _cSerial.SerialSetData(ref _SerialDataFrameWr, ref sMsgWr, u8SubCmd);
+                    if (au8Frame != null) Marshal.Copy(au8Frame, 0, new IntPtr(_SerialDataFrameWr.aData), au8Frame.Length);
+
+                    _cSerial.m_SerialDataFrame[1] = _SerialDataFrameWr;
+
+                    i32Status = _cSerial.SerialSendMessage(ref _SerialDataFrameWr);
+
+                    if (i32Status == COMMU_NO_ERR && _cSerial.bSDOTxRxErr == false)
+                    {
+                        Astas2DllSerialClass._SerialDataFrame _SerialDataFrameRd = _cSerial.m_SerialDataFrame[0];
+                        sRd.u8LenCS     = _SerialDataFrameRd.sCan.u8LenCs;
+                        sRd.u16Idx      = _SerialDataFrameRd.sCan.u16Idx;
+                        sRd.u8SubIdx    = _SerialDataFrameRd.sCan.u8SubIdx;
+                        Marshal.Copy(new IntPtr(_SerialDataFrameRd.sCan.aSdoData), sRd.u8Data, 0, 4);
+                        Marshal.Copy(new IntPtr(_SerialDataFrameRd.aData), au8Rx, 0, STRUC_DATA_CNT);
+                    }
+                    else
+                    {
+                        i32Status = 32;
+                    }
+                }
+
+                _cSerial.bSDOTx    = false;
+                _cSerial.bSDORx    = false;
+            }
+
+            if (u32CommuPort == COMMU_PORT_USB)
+            {
+                Astas2DllUsbHidClass._UsbHidDataFrame	_UsbHidDataFrameWr;
+
+                _UsbHidDataFrameWr = _cUsbHid.m_UsbHidDataFrame[1];
+                _UsbHidDataFrameWr.sHead.u8Cmd  = CMD_ASTOV;
+
+                if (CommuUsbHidWaitTx() == COMMU_ERR)     // 通讯超时
+                {
+                    i32Status = 44;
+                }
+                else
+                {
+                    _cUsbHid.UsbHidSetData(ref _UsbHidDataFrameWr, ref sMsgWr, u8SubCmd);
+                    if (au8Frame != null) Marshal.Copy(au8Frame, 0, new IntPtr(_UsbHidDataFrameWr.aData), au8Frame.Length);
+
+                    _cUsbHid.m_UsbHidDataFrame[1] = _UsbHidDataFrameWr;
+
+                    i32Status = _cUsbHid.UsbHidSendMessage(ref _UsbHidDataFrameWr);
+
+                    if (i32Status == COMMU_NO_ERR && _cUsbHid.bSDOTxRxErr == false)
+                    {
+                        Astas2DllUsbHidClass._UsbHidDataFrame _UsbHidDataFrameRd = _cUsbHid.m_UsbHidDataFrame[0];
+                        sRd.u8LenCS     = _UsbHidDataFrameRd.sCan.u8LenCs;
+                        sRd.u16Idx      = _UsbHidDataFrameRd.sCan.u16Idx;
+                        sRd.u8SubIdx    = _UsbHidDataFrameRd.sCan.u8SubIdx;
+                        Marshal.Copy(new IntPtr(_UsbHidDataFrameRd.sCan.aSdoData), sRd.u8Data, 0, 4);
+                        Marshal.Copy(new IntPtr(_UsbHidDataFrameRd.aData), au8Rx, 0, STRUC_DATA_CNT);
+                    }
+                    else
+                    {
+                        i32Status = 42;
+                    }
+                }
+
+                _cUsbHid.bSDOTx    = false;
+                _cUsbHid.bSDORx    = false;
+            }
+
+            if (u8SubCmd == SUB_CMD_ASTOV_STRU_RD) m_u8StructRx = au8Rx;
+
             return i32Status;
         }
 

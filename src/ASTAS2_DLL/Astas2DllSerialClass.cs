@@ -169,6 +169,20 @@ namespace ASTAS2_DLL
         {
         }
 
+        /* Telegramm aus der CANopen-Nachricht fuellen */
+        public unsafe void SerialSetData(ref _SerialDataFrame serialData, ref Astas2DllCanClass._CANOpenMsgData canOpenMsg, byte u8SubCmd)
+        {
+            serialData.u8Stx = STX;
+            serialData.u8Adr = DEF_ADR;
+            serialData.u8Etx = ETX;
+            serialData.sHead.u8Len = SERIAL_TELEGRAM_CNT;
+            serialData.sHead.u8SubCmd = u8SubCmd;
+            serialData.sCan.u8LenCs = canOpenMsg.u8LenCS;
+            serialData.sCan.u16Idx = canOpenMsg.u16Idx;
+            serialData.sCan.u8SubIdx = canOpenMsg.u8SubIdx;
+            for (int i = 0; i < SERIAL_CAN_DATA_CNT; i++) serialData.sCan.aSdoData[i] = canOpenMsg.u8Data[i];
+        }
+
         public void SerialPortsSearch()
         {
             ports = SerialPort.GetPortNames();

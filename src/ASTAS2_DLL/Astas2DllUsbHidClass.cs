@@ -181,6 +181,16 @@ namespace ASTAS2_DLL
         // UsbHidRegisterFactory()
         // Usb-Hid Register Factories
         //--------------------------------------------------------------------------------------------------------
+        /* Frame aus der CANopen-Nachricht fuellen */
+        public unsafe void UsbHidSetData(ref _UsbHidDataFrame usbHidData, ref Astas2DllCanClass._CANOpenMsgData canOpenMsg, byte u8SubCmd)
+        {
+            usbHidData.sHead.u8SubCmd = u8SubCmd;
+            usbHidData.sCan.u8LenCs = canOpenMsg.u8LenCS;
+            usbHidData.sCan.u16Idx = canOpenMsg.u16Idx;
+            usbHidData.sCan.u8SubIdx = canOpenMsg.u8SubIdx;
+            for (int i = 0; i < USBHID_CAN_DATA_CNT; i++) usbHidData.sCan.aSdoData[i] = canOpenMsg.u8Data[i];
+        }
+
         static void UsbHidRegisterFactory()
         {
             // Register Usb and Hid Factories here

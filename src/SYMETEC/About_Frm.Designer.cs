@@ -31,15 +31,15 @@ namespace SYMETEC
           System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(About_Frm));
           this.lbl_SymeTec = new System.Windows.Forms.Label();
           this.btn_AboutFrmQuit = new System.Windows.Forms.Button();
-          this.lbl_TalritixVersion = new System.Windows.Forms.Label();
-          this.lbl_TalritixDate = new System.Windows.Forms.Label();
+          this.lbl_AstasVersion = new System.Windows.Forms.Label();
+          this.lbl_AstasDate = new System.Windows.Forms.Label();
           this.lbl_Copyright = new System.Windows.Forms.Label();
           this.linkLbl_AstLink = new System.Windows.Forms.LinkLabel();
           this.picBox_SymeTec = new System.Windows.Forms.PictureBox();
           this.picBox_AST = new System.Windows.Forms.PictureBox();
           this.lbl_Supervisor = new System.Windows.Forms.Label();
           this.lbl_AboutProdVersion = new System.Windows.Forms.Label();
-          this.label_Talritix2DllVersion = new System.Windows.Forms.Label();
+          this.label_Astas2DllVersion = new System.Windows.Forms.Label();
           this.lbl_SymeTec_Zusatz = new System.Windows.Forms.Label();
           this.lbl_AboutDemoModeVersion = new System.Windows.Forms.Label();
           ((System.ComponentModel.ISupportInitialize)(this.picBox_SymeTec)).BeginInit();
@@ -67,23 +67,23 @@ namespace SYMETEC
           this.btn_AboutFrmQuit.Click += new System.EventHandler(this.buttonAboutFrmQuit_Click);
           this.btn_AboutFrmQuit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.btn_AboutFrmQuit_KeyDown);
           // 
-          // lbl_TalritixVersion
+          // lbl_AstasVersion
           // 
-          this.lbl_TalritixVersion.AutoSize = true;
-          this.lbl_TalritixVersion.Location = new System.Drawing.Point(26, 124);
-          this.lbl_TalritixVersion.Name = "lbl_TalritixVersion";
-          this.lbl_TalritixVersion.Size = new System.Drawing.Size(72, 13);
-          this.lbl_TalritixVersion.TabIndex = 2;
-          this.lbl_TalritixVersion.Text = "Vx.x.x.x - xxxx";
+          this.lbl_AstasVersion.AutoSize = true;
+          this.lbl_AstasVersion.Location = new System.Drawing.Point(26, 124);
+          this.lbl_AstasVersion.Name = "lbl_AstasVersion";
+          this.lbl_AstasVersion.Size = new System.Drawing.Size(72, 13);
+          this.lbl_AstasVersion.TabIndex = 2;
+          this.lbl_AstasVersion.Text = "Vx.x.x.x - xxxx";
           // 
-          // lbl_TalritixDate
+          // lbl_AstasDate
           // 
-          this.lbl_TalritixDate.AutoSize = true;
-          this.lbl_TalritixDate.Location = new System.Drawing.Point(26, 149);
-          this.lbl_TalritixDate.Name = "lbl_TalritixDate";
-          this.lbl_TalritixDate.Size = new System.Drawing.Size(55, 13);
-          this.lbl_TalritixDate.TabIndex = 3;
-          this.lbl_TalritixDate.Text = "xx.xx.20xx";
+          this.lbl_AstasDate.AutoSize = true;
+          this.lbl_AstasDate.Location = new System.Drawing.Point(26, 149);
+          this.lbl_AstasDate.Name = "lbl_AstasDate";
+          this.lbl_AstasDate.Size = new System.Drawing.Size(55, 13);
+          this.lbl_AstasDate.TabIndex = 3;
+          this.lbl_AstasDate.Text = "xx.xx.20xx";
           // 
           // lbl_Copyright
           // 
@@ -149,14 +149,14 @@ namespace SYMETEC
           this.lbl_AboutProdVersion.Text = "Prod.-Version";
           this.lbl_AboutProdVersion.Visible = false;
           // 
-          // label_Talritix2DllVersion
+          // label_Astas2DllVersion
           // 
-          this.label_Talritix2DllVersion.AutoSize = true;
-          this.label_Talritix2DllVersion.Location = new System.Drawing.Point(129, 124);
-          this.label_Talritix2DllVersion.Name = "label_Talritix2DllVersion";
-          this.label_Talritix2DllVersion.Size = new System.Drawing.Size(116, 13);
-          this.label_Talritix2DllVersion.TabIndex = 10;
-          this.label_Talritix2DllVersion.Text = "(SYTANEX-DLL Vx.x.x.x)";
+          this.label_Astas2DllVersion.AutoSize = true;
+          this.label_Astas2DllVersion.Location = new System.Drawing.Point(129, 124);
+          this.label_Astas2DllVersion.Name = "label_Astas2DllVersion";
+          this.label_Astas2DllVersion.Size = new System.Drawing.Size(116, 13);
+          this.label_Astas2DllVersion.TabIndex = 10;
+          this.label_Astas2DllVersion.Text = "(SYTANEX-DLL Vx.x.x.x)";
           // 
           // lbl_SymeTec_Zusatz
           // 
@@ -187,15 +187,15 @@ namespace SYMETEC
           this.ClientSize = new System.Drawing.Size(573, 269);
           this.Controls.Add(this.lbl_AboutDemoModeVersion);
           this.Controls.Add(this.lbl_SymeTec_Zusatz);
-          this.Controls.Add(this.label_Talritix2DllVersion);
+          this.Controls.Add(this.label_Astas2DllVersion);
           this.Controls.Add(this.lbl_AboutProdVersion);
           this.Controls.Add(this.lbl_Supervisor);
           this.Controls.Add(this.picBox_AST);
           this.Controls.Add(this.picBox_SymeTec);
           this.Controls.Add(this.linkLbl_AstLink);
           this.Controls.Add(this.lbl_Copyright);
-          this.Controls.Add(this.lbl_TalritixDate);
-          this.Controls.Add(this.lbl_TalritixVersion);
+          this.Controls.Add(this.lbl_AstasDate);
+          this.Controls.Add(this.lbl_AstasVersion);
           this.Controls.Add(this.btn_AboutFrmQuit);
           this.Controls.Add(this.lbl_SymeTec);
           this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
@@ -214,15 +214,15 @@ namespace SYMETEC
 
     private System.Windows.Forms.Label lbl_SymeTec;
     private System.Windows.Forms.Button btn_AboutFrmQuit;
-    private System.Windows.Forms.Label lbl_TalritixVersion;
-    private System.Windows.Forms.Label lbl_TalritixDate;
+    private System.Windows.Forms.Label lbl_AstasVersion;
+    private System.Windows.Forms.Label lbl_AstasDate;
     private System.Windows.Forms.Label lbl_Copyright;
     private System.Windows.Forms.LinkLabel linkLbl_AstLink;
     private System.Windows.Forms.PictureBox picBox_SymeTec;
     private System.Windows.Forms.PictureBox picBox_AST;
     private System.Windows.Forms.Label lbl_Supervisor;
     private System.Windows.Forms.Label lbl_AboutProdVersion;
-    private System.Windows.Forms.Label label_Talritix2DllVersion;
+    private System.Windows.Forms.Label label_Astas2DllVersion;
     private System.Windows.Forms.Label lbl_SymeTec_Zusatz;
     private System.Windows.Forms.Label lbl_AboutDemoModeVersion;
   }

@@ -6,11 +6,11 @@ namespace SYMETEC
 {
     public partial class About_Frm : Form
     {
-        public TalritixGloVarClass _cGloVar;
-        public TalritixVersInfoClass _cVersInfo;
-        public SYTANEX_DLL.Talritix2DllVersInfoClass _cVersInfoDll;
+        public AstasGloVarClass _cGloVar;
+        public AstasVersInfoClass _cVersInfo;
+        public ASTAS2_DLL.Astas2DllVersInfoClass _cVersInfoDll;
 
-        public About_Frm(TalritixGloVarClass GloVar, TalritixVersInfoClass VersInfo, SYTANEX_DLL.Talritix2DllVersInfoClass VersInfoDll)
+        public About_Frm(AstasGloVarClass GloVar, AstasVersInfoClass VersInfo, ASTAS2_DLL.Astas2DllVersInfoClass VersInfoDll)
         {
             InitializeComponent();
 
@@ -19,15 +19,15 @@ namespace SYMETEC
             _cVersInfoDll = VersInfoDll;
 
             ChangeLanguage();
-            SetTalritix2Info();
+            SetAstas2Info();
         }
 
-        private void SetTalritix2Info()
+        private void SetAstas2Info()
         {
-          lbl_TalritixVersion.Text = "V" + _cVersInfo.TalritixHV.ToString() + "." + _cVersInfo.TalritixUV.ToString() + "." +
-                                  _cVersInfo.TalritixRV.ToString() + "." + _cVersInfo.TalritixBN.ToString() + _cVersInfo.TalritixZI;
-          lbl_TalritixDate.Text = _cVersInfo.TalritixDT;
-          if (_cVersInfo.SYTANEX_VERSION == 1 ){
+          lbl_AstasVersion.Text = "V" + _cVersInfo.AstasHV.ToString() + "." + _cVersInfo.AstasUV.ToString() + "." +
+                                  _cVersInfo.AstasRV.ToString() + "." + _cVersInfo.AstasBN.ToString() + _cVersInfo.AstasZI;
+          lbl_AstasDate.Text = _cVersInfo.AstasDT;
+          if (_cVersInfo.ASTAS2_VERSION == 1 ){
             lbl_AboutProdVersion.Visible = true;
           }
           else{
@@ -36,8 +36,8 @@ namespace SYMETEC
           if (_cGloVar.Supervisor == false) lbl_Supervisor.Visible = false;
           else if(_cGloVar.Supervisor == true)lbl_Supervisor.Visible = true;
 
-          label_Talritix2DllVersion.Text = "(DLL V" + _cVersInfoDll.Talritix2DllHV.ToString() + "." + _cVersInfoDll.Talritix2DllUV.ToString() + "." +
-                                        _cVersInfoDll.Talritix2DllRV.ToString() + "." + _cVersInfoDll.Talritix2DllBN.ToString() + ")";
+          label_Astas2DllVersion.Text = "(DLL V" + _cVersInfoDll.Astas2DllHV.ToString() + "." + _cVersInfoDll.Astas2DllUV.ToString() + "." +
+                                        _cVersInfoDll.Astas2DllRV.ToString() + "." + _cVersInfoDll.Astas2DllBN.ToString() + ")";
 
           lbl_SymeTec_Zusatz.Text = " ";
           if (_cVersInfo.VERSION_XKS270) {

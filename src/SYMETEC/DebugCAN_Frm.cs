@@ -7,6 +7,15 @@ namespace SYMETEC
 {
     public partial class DebugCAN_Frm : Form
     {
+        // SDO-Kommandobytes (Laenge/CS)
+        private enum _CanOpenSDODataCS : byte
+        {
+            CAN_SDO_R = Astas2DllCanClass.CANOPEN_READ_UNKOWN,
+            CAN_SDO_W_1B = Astas2DllCanClass.CANOPEN_WRITE_1BYTE,
+            CAN_SDO_W_2B = Astas2DllCanClass.CANOPEN_WRITE_2BYTE,
+            CAN_SDO_W_3B = Astas2DllCanClass.CANOPEN_WRITE_3BYTE
+        }
+
         /// <summary>
         /// The shared objects are passed in from outside the form. This form only reads and writes
         /// them.

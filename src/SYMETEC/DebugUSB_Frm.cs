@@ -28,6 +28,43 @@ namespace SYMETEC
 
 
 
+        // zuletzt angezeigte Zaehlerstaende
+        private uint u32ShownTxCnt = 0;
+        private uint u32ShownRxCnt = 0;
+
+        /// <summary>
+        /// Adds the frame last sent (slot 1) and last received (slot 0) to the Tx and Rx lists
+        /// whenever the DLL's counters have moved, one column per frame part.
+        /// </summary>
+        private void DebugUSB_Frm_ShowUSBMsg()
+        {
+            if (_cUsbHid.u32UsbHidTxCnt != u32ShownTxCnt)
+            {
+                u32ShownTxCnt = _cUsbHid.u32UsbHidTxCnt;
+                DebugFrameAdd(lv_DebugUSBMsgTx, u32ShownTxCnt, _cUsbHid.m_UsbHidDataFrame[1]);
+            }
+            if (_cUsbHid.u32UsbHidRxCnt != u32ShownRxCnt)
+            {
+                u32ShownRxCnt = _cUsbHid.u32UsbHidRxCnt;
+                DebugFrameAdd(lv_DebugUSBMsgRx, u32ShownRxCnt, _cUsbHid.m_UsbHidDataFrame[0]);
+            }
+        }
+
+        private void DebugFrameAdd(ListView lv, uint u32Cnt, object frame)
+        {
+            byte[] data = new Astas2DllMiscClass().StructureToByteArray(frame);
+            ListViewItem item = new ListViewItem(u32Cnt.ToString());
+            int pos = 0;
+
+            foreach (int len in new int[] { 4, 9, 44, 4, 4 })
+            {
+                item.SubItems.Add(BitConverter.ToString(data, pos, len).Replace("-", " "));
+                pos += len;
+            }
+            lv.Items.Add(item);
+            if (!cbx_DebugUSBMsgScroll.Checked) item.EnsureVisible();
+        }
+
         private void btn_DebugUSB_Quit_Click(object sender, EventArgs e)
         {
             // The timer stops before Close so no tick refreshes the tables while the form is

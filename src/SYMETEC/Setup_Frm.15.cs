@@ -7,7 +7,6 @@ using UcanDotNET;
 using System.Windows.Forms.DataVisualization.Charting;
 using Usb.Net.Windows;
 using Device.Net;
-using static SYMETEC.UcanClient;
 
 namespace SYMETEC
 {

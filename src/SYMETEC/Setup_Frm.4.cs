@@ -1,7 +1,6 @@
 // winforms
 using System;
 using System.Windows.Forms;
-using Ucan;
 
 
 namespace SYMETEC
@@ -855,7 +854,7 @@ namespace SYMETEC
             // editing controls are locked.
             ret = _cNode.NodeReadMode(_cCan.u8CanOpenNodeID, ref u8Mode);
 
-            if ((u8Mode == 2) && (_cVersInfo.SYTANEX_VERSION == (int)SYTANEX_VERSION_VALUES.NORMAL || _cGloVar.Supervisor is true))
+            if ((u8Mode == 2) && (_cVersInfo.ASTAS2_VERSION == (int)ASTAS2_VERSION_VALUES.NORMAL || _cGloVar.Supervisor is true))
             {
                 // The label shows the mode cached in the node data, not the local u8Mode just
                 // read.

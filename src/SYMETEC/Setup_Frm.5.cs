@@ -9,7 +9,6 @@ namespace SYMETEC
     using S = System.String;
     using L = System.Linq;
     using ASTAS2_DLL;
-    using AstasControls2;
     using UcanDotNET;
     using static System.Windows.Forms.LinkLabel;
     using System.Windows.Forms.DataVisualization.Charting;

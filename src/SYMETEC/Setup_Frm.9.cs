@@ -413,7 +413,7 @@ namespace SYMETEC {
 
             for (j = 1; j < ai_cnt+1; j++) {
 
-                i = _cNode.NodeReadStruct(nodeID, 79, (uint)j, 0, ref wbuf);
+                i = _cNode.NodeReadStruct(nodeID, 79, j, 0, ref wbuf);
                 // If the read fails, the m_LSRData from an earlier read stays and is shown again
                 // as if current.
                 if (i == 0) {

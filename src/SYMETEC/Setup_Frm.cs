@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using SYTANEX_DLL;
+using ASTAS2_DLL;
 
 namespace SYMETEC
 {
@@ -381,7 +381,7 @@ namespace SYMETEC
         {
             byte u8CanOpenNodeID = _cCan.u8CanOpenNodeID, u8Chn;
             string strFormat_0 = "", strFormat_1 = "";
-            Talritix2DllMiscClass cMisc = new Talritix2DllMiscClass();
+            Astas2DllMiscClass cMisc = new Astas2DllMiscClass();
             switch (u32Mode)
             {
                 case 1:                                                 //NodeData
