@@ -119,7 +119,7 @@ namespace Device.Net
         public const uint VID = 0x04D8;
         public const uint PID = 0xFF63;
         public const int FrameLen = 64;
-        private const int ReplyDelayMs = 3;
+        private const int ReplyDelayMs = 5;
         private const int ReadTimeoutMs = 100;
 
         private readonly object sync = new object();
