@@ -359,6 +359,8 @@ namespace SYMETEC
 
         private void btn_SetupAI_ManuScal_Click(object sender, System.EventArgs e)
         {
+            // Setup_ManuScal_Frm takes the channel from tempNodeChn, as Setup_TheoScal_Frm does.
+            tempNodeChn = (byte)nupdn_SetupAI_NodeChn.Value;
             Setup_ManuScal_Frm _sSetup_ManuScal_Frm = new Setup_ManuScal_Frm(_cGloVar, _cVersInfo, _cCan, _cNode, this);
             _sSetup_ManuScal_Frm.Show();
         }
