@@ -52,31 +52,19 @@ namespace SYMETEC
         private static Dictionary<string, string[]> Load()
         {
             Dictionary<string, string[]> dict = new Dictionary<string, string[]>(StringComparer.Ordinal);
-            try
+            using (Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("Language.txt"))
+            using (StreamReader reader = new StreamReader(stream, Encoding.UTF8))
             {
-                using (Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("Language.txt"))
+                string line;
+                while ((line = reader.ReadLine()) != null)
                 {
-                    if (stream == null)
-                        return dict;        // no resource: every call returns its default
-
-                    using (StreamReader reader = new StreamReader(stream, Encoding.UTF8))
-                    {
-                        string line;
-                        while ((line = reader.ReadLine()) != null)
-                        {
-                            string[] cols = line.Split('\t');
-                            if (cols.Length < 2 || cols[0].Length == 0)
-                                continue;   // empty or broken line
-                            for (int i = 1; i < cols.Length; i++)
-                                cols[i] = cols[i].Replace("\\n", "\n");
-                            dict[cols[0]] = cols;
-                        }
-                    }
+                    string[] cols = line.Split('\t');
+                    if (cols.Length < 2 || cols[0].Length == 0)
+                        continue;   // empty line
+                    for (int i = 1; i < cols.Length; i++)
+                        cols[i] = cols[i].Replace("\\n", "\n");
+                    dict[cols[0]] = cols;
                 }
-            }
-            catch (Exception)
-            {
-                // A broken resource must not stop the windows from opening; the defaults remain.
             }
             return dict;
         }

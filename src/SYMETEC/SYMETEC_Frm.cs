@@ -920,7 +920,7 @@ namespace SYMETEC
                     case 4:
                         strBaudrate = "125";
                         break;
-                    case 5:
+                    case 6:
                         strBaudrate = "50";
                         break;
                     case 7:
@@ -974,7 +974,7 @@ namespace SYMETEC
                     case 0:
                         strBaudrate = "1000";
                         break;
-                    case 1:
+                    case 2:
                         strBaudrate = "500";
                         break;
                     case 3:
@@ -983,7 +983,7 @@ namespace SYMETEC
                     case 4:
                         strBaudrate = "125";
                         break;
-                    case 5:
+                    case 6:
                         strBaudrate = "50";
                         break;
                     case 7:

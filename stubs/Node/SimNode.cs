@@ -21,6 +21,8 @@
 //   6139.n write ("tara"): tare = gross;  6125.n write ("zero"): gross = 0.
 //   1010.x "save": the current values become the ones a reset node returns to; 1011.01 or
 //   2F11.01 "load": the values of node.od are restored. 2F10.D2 "URes" (USB) resets the node.
+//   2F10.0C device mode: 'S' then 'H' switch normal -> set AST -> AST, 0 back to normal; a reset
+//   starts in normal mode.
 //   Writes to unknown entries create them; 1000, 1008, 1009, 100A and 1018 are read-only.
 // Everything lives in memory for the life of the process.
 
@@ -165,6 +167,7 @@ namespace AstasSim
             if (application)
             {
                 od = saved.Clone();
+                od.Set(0x2F10, 0x0C, new OdEntry(OdType.U8, new byte[1]));   // boots in normal mode
             }
             else
             {
@@ -239,6 +242,15 @@ namespace AstasSim
                     return 0;
                 case 0x2F10:
                     if (sub == 0xD2 && IsKeyword(data, "URes")) { Reset(true); return 0; }
+                    if (sub == 0x0C && data.Length == 1 && (data[0] == 'S' || data[0] == 'H'))
+                    {
+                        // 'S': normal -> set AST (1), 'H': set AST -> AST (2); else unchanged
+                        long m = od.GetInt(0x2F10, 0x0C, 0);
+                        if (data[0] == 'S' && m == 0) m = 1;
+                        else if (data[0] == 'H' && m == 1) m = 2;
+                        od.Set(0x2F10, 0x0C, new OdEntry(OdType.U8, new[] { (byte)m }));
+                        return 0;
+                    }
                     break;
             }
 
