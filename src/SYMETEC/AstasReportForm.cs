@@ -145,6 +145,7 @@ namespace SYMETEC
         private void printButton_Click(object sender, System.EventArgs e)
         {
             PrintDialog pd = new PrintDialog();
+            docToPrint.PrintController = new StandardPrintController();    // Mono's preview leaves its own controller on the document
             // Only an OK result with a named printer prints; the document goes to paper, never to
             // a file.
             if ((pd.ShowDialog() == DialogResult.OK) && (pd.PrinterSettings.PrinterName.Length > 0))
@@ -183,6 +184,7 @@ namespace SYMETEC
             // Printing to the PDF printer by name throws if no printer of that name is installed;
             // the catch then lets the user pick another printer, still printing to the same file
             // name.
+            docToPrint.PrintController = new StandardPrintController();    // Mono's preview leaves its own controller on the document
             try
             {
                 docToPrint.PrinterSettings.PrinterName = "Microsoft Print to PDF";
@@ -200,13 +202,13 @@ namespace SYMETEC
                     docToPrint.Print();
                 }
             }
-            char chDelimiter = '\\';   // Split string with '\\'
+            char chDelimiter = System.IO.Path.DirectorySeparatorChar;   // Split string with '\\' ('/' under Mono)
             // The remembered folder comes from the dialog's file name, not from strFileName, so a
             // cancelled dialog leaves the stored path untouched unless the dialog already held a
             // full path.
             string strFilename = saveDialog.FileName;
             int u32Index = strFilename.LastIndexOf(chDelimiter);
-            // A backslash at index 0 or none at all gives no folder, and the previous path is
+            // A separator at index 0 or none at all gives no folder, and the previous path is
             // kept.
             if (u32Index > 0)
             {

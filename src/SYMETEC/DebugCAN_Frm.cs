@@ -428,6 +428,11 @@ namespace SYMETEC
                 _CANOpenMsg.u8LenCS = (byte)Convert.ToInt32(tb_DebugCanOpenMsgTxLenCS.Text, 16);
             }
 
+            // Byte1...4 (hex), Byte1 = niederwertigstes Datenbyte
+            TextBox[] tbTxByte = { tb_DebugCanOpenMsgTxByte1, tb_DebugCanOpenMsgTxByte2, tb_DebugCanOpenMsgTxByte3, tb_DebugCanOpenMsgTxByte4 };
+            for (int i = 0; i < 4; i++)
+                _CANOpenMsg.u8Data[i] = (byte)Convert.ToInt32(tbTxByte[i].Text, 16);
+
             // In string mode the index, subindex and node are used, but the command byte is not
             // passed on.
             if (rb_DebugCanOpenMsgTxString.Checked)
@@ -461,9 +466,9 @@ namespace SYMETEC
             {
                 // Schreiben oder Lesen eines int
                 _RetVal = _cCan.CanOpenSendMessage(ref _CANOpenMsg, _NodeID, 1);
-                // Error details are shown only when u32CommuPort is 0. For any other port the
-                // labels are reset even on failure.
-                if (((_RetVal != 0) || (_cCan.bSDOTxRxErr)) && (_cCommu.u32CommuPort == 0))
+                // Error details are shown on CAN (port 1). For any other port the labels are
+                // reset even on failure.
+                if (((_RetVal != 0) || (_cCan.bSDOTxRxErr)) && (_cCommu.u32CommuPort == 1))
                 {
                     // The error strings and code are read from the entry indexed by the NodeID
                     // just used.
@@ -581,7 +586,7 @@ namespace SYMETEC
                 _cNode.NodeReset(_cCan.u8CanOpenNodeID, 0x02);
             // Heart-Beat-Mode Start
             if (rb_DebugCanOpenNodeHBStart.Checked)
-                _cNode.NodeCanOpenHBMode(_cCan.u8CanOpenNodeID, 0xE803);
+                _cNode.NodeCanOpenHBMode(_cCan.u8CanOpenNodeID, 0x03E8);   // 1000 ms
             // Heart-Beat-Mode Stopp
             if (rb_DebugCanOpenNodeHBStop.Checked)
                 _cNode.NodeCanOpenHBMode(_cCan.u8CanOpenNodeID, 0x0000);

@@ -56,7 +56,7 @@ namespace SYMETEC
             ListViewItem item = new ListViewItem(u32Cnt.ToString());
             int pos = 0;
 
-            foreach (int len in new int[] { 1, 1, 4, 9, 44, 4, 4, 1, 1 })
+            foreach (int len in new int[] { 1, 1, 4, 8, 44, 4, 4, 1, 1 })
             {
                 item.SubItems.Add(BitConverter.ToString(data, pos, len).Replace("-", " "));
                 pos += len;

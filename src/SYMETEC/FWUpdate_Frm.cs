@@ -328,7 +328,7 @@ namespace SYMETEC
 
             // If the program already runs inside CubePrg, that directory is used as is. Otherwise
             // the subfolder is used, and the batch file is expected under <CubePrg>\bin.
-            if (strPath.Contains("\\CubePrg"))
+            if (strPath.Contains(Path.DirectorySeparatorChar + "CubePrg"))
                 fwBatchPath = strPath;
             else
                 fwBatchPath = strPath + "\\CubePrg";
@@ -433,6 +433,7 @@ namespace SYMETEC
                 // fw_error is only set when the process fails to start. The batch exit code is
                 // never checked, and s_erg is always 0 after a start.
                 if (fw_error == 1) lbl_FWUpdate_Error.Visible = true;
+                else lbl_FWUpdate_OK.Visible = true;
 
                 System.IO.Directory.SetCurrentDirectory(fwBatchPath);   // back to default
             }
@@ -575,10 +576,9 @@ namespace SYMETEC
             // Get Date..
             if (date[4] == 0x20)
                 date[4] = 0x30;
-            // The revision is built as ddmmhhmm from fixed byte positions: day from date[4..5],
-            // month from date[0..2] via MonthToMonth, and time from time[0..1] and time[3..4].
-            // Example: "Mar  7 2023" at "09:41:00" gives 07 03 09 41, so 7030941. The digit at
-            // positions 9..10 comes first, which matches the dd of the header comment.
+            // The revision is built as yymmddhhmm from fixed byte positions: year from date[9..10],
+            // month from date[0..2] via MonthToMonth, day from date[4..5], and time from time[0..1]
+            // and time[3..4]. Example: "Mar  7 2023" at "09:41:00" gives 2303070941.
             strDate = (date[9] - 0x30).ToString() + (date[10] - 0x30).ToString() + strMon + 
                                                    (date[4] - 0x30).ToString() + (date[5] - 0x30).ToString();
             uDay = MiscDLL.StringToDec(strDate);

@@ -500,6 +500,7 @@ namespace SYMETEC
             {
                 Astas2ShowCanLed(false);
             }
+            testToolStripMenuItem.Visible = _cGloVar.Supervisor;    // Test-Menü (XKS270) nur für Supervisor
             AstasEnableDisableIDChn();
             if (_cCommu.u32CommuPort == Astas2DllCommuClass.COMMUNICATIONPORT_CAN)
                 nupdn_AstasConnectNodeID.Value = _cCan.u8CanOpenNodeID;
@@ -1802,6 +1803,7 @@ namespace SYMETEC
                     AstasConnectDisconnect(0);
                     nupdn_AstasConnectNodeID.Enabled = true;
                     nupdn_AstasConnectNodeID.Value = _cCan.u8CanOpenNodeID;
+                    nupdn_AstasConnectNodeChn.Value = _cCan.u8CanOpenNodeChn;     // Kanal vom Gerätefenster
                     AstasConnectDisconnect(1);
                 }
             }

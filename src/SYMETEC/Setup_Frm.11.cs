@@ -124,9 +124,7 @@ namespace SYMETEC
             lbl_SetupAI_ADCConfig_Gain.Text     = Language.GetText("Setup_Frm.lbl_SetupAI_ADCConfig_Gain.Text", "Gain");
             lbl_SetupAI_KennW_Null.Text         = Language.GetText("Setup_Frm.lbl_SetupAI_KennW_Null.Text", "Nullwert");
             lbl_SetupAI_KennW_End.Text          = Language.GetText("Setup_Frm.lbl_SetupAI_KennW_End.Text", "Endwert");
-            // This label is looked up under its own key but falls back to the same "Endwert" text
-            // as lbl_SetupAI_KennW_End.
-            lbl_SetupAI_StartNullPV.Text        = Language.GetText("Setup_Frm.lbl_SetupAI_StartNullPV.Text", "Endwert");
+            lbl_SetupAI_StartNullPV.Text        = Language.GetText("Setup_Frm.lbl_SetupAI_StartNullPV.Text", "Einschaltnull");
             lbl_SetupAI_ChLoadCalib.Text        = Language.GetText("lbl_SetupAI_ChLoadCalib.Text", "Channel mit Lastkalibrierung!");
 
             // Filter AI

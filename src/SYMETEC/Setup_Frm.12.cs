@@ -124,13 +124,12 @@ namespace SYMETEC
                 pnl_SetupTPDO_WriteSaveTPDOConfig_Test.Visible = false;
             }
 
-            // This overrides the protocol button setting from the supervisor branch: only the
-            // version decides in the end.
+            // The production version shows the protocol button too; otherwise only the supervisor.
             if (_cVersInfo.ASTAS2_VERSION == 1)
             {
                 btn_Setup_Protocol.Visible = true;
             }
-            else
+            else if (!_cGloVar.Supervisor)
             {
                 btn_Setup_Protocol.Visible = false;
             }
@@ -301,6 +300,10 @@ namespace SYMETEC
             // selection lands on a tab that is still present.
             if (_cGloVar.bDeviceDemoMode)
             {
+                // Mono leaves the page that moves up to a removed selected tab's place hidden
+                // (SelectTab(0) then changes nothing): the AI tab is selected before the node tab
+                // goes.
+                tc_Setup.SelectTab(tp_SetupTabAI);
                 tc_Setup.TabPages.Remove(tp_SetupTabTPDO);
                 tc_Setup.TabPages.Remove(tp_SetupTabNode);
                 tc_Setup.SelectTab(0);

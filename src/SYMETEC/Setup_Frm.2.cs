@@ -164,9 +164,9 @@ namespace SYMETEC
 
 			// Mode 1 nur lokal
 			GetSetup(2);		// Analog input
-			// Device 0x3D100600 has no analog output page, and analog output is read only when
-			// u32CommuPort is 3.
-			if (u32DeviceCode != 0x3D100600)
+			// Devices 0x3D100600 and 0xBD344001 have no analog output page (ShowSetupAll), and
+			// analog output is read only when u32CommuPort is 3.
+			if ((u32DeviceCode != 0x3D100600) && (u32DeviceCode != 0xBD344001))
 			{
 				if (_cCommu.u32CommuPort == 3)
 					GetSetup(3);		// Analog Output
@@ -199,7 +199,7 @@ namespace SYMETEC
 			GetSetup(2);		// Analog input
 			WriteSetup(2);
 			// 0xE5050000 is excluded here as well, unlike in GetSetupAll.
-			if ((u32DeviceCode != 0x3D100600) && (u32DeviceCode != 0xE5050000))
+			if ((u32DeviceCode != 0x3D100600) && (u32DeviceCode != 0xE5050000) && (u32DeviceCode != 0xBD344001))
 			{
 				if (_cCommu.u32CommuPort == 3)
 				{

@@ -175,6 +175,7 @@ namespace SYMETEC
             // Every page is redrawn even when only one group was read, so the pages not read show
             // the values already held.
             ShowSetupAll();
+            bReadSetup = false;
 
             bResetNode = false;
 

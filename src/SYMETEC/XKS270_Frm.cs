@@ -38,6 +38,7 @@ namespace SYMETEC
             this._cCommu = Commu;
             this._cNode = Node;
             this._AstasFrm = AstasFrm;
+            this.idxChn = 1;                // Kanäle 1..6, wie idxChn im Hauptfenster
 
             // This must come after the fields are assigned, because ChangeLanguage reads the
             // connection state and the stored language.
@@ -148,9 +149,7 @@ namespace SYMETEC
             this.XKS270ShowValues();      // Anzeige der Messwerte
 
             // Post-increment check: when idxChn is 6 before the increment, it wraps to 1, so the
-            // order is 1..6, 1..6. Because the byte field starts at 0, the first tick after
-            // construction uses channel 0. No lbl_ValChn_0 or other channel-0 label exists, so
-            // those label updates find nothing and are skipped.
+            // order is 1..6, 1..6, starting with channel 1 set in the constructor.
             if (this.idxChn++ == 6)
                 idxChn = 1;
         }

@@ -1,0 +1,165 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using ASTAS2_DLL;
+using SYMETEC;
+using Xunit;
+
+namespace ASTAS2.Tests
+{
+    /// <summary>
+    /// Calibration (job 15), bus monitors (job 16) and language (job 11) through the windows' own
+    /// methods: the main window built as Program builds it, the other windows opened by its menu
+    /// handlers with the arguments it passes, against the simulated node.
+    /// </summary>
+    public class CalibDebugTests : IDisposable
+    {
+        private const BindingFlags ALL = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "astas2-cd-" + Guid.NewGuid().ToString("N"));
+        private readonly string oldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+        private readonly CultureInfo oldUICulture = Thread.CurrentThread.CurrentUICulture;
+        private readonly SYMETEC_Frm frm;
+
+        public CalibDebugTests()
+        {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
+            AstasSim.SimNode.Instance.PowerOn();
+            frm = new SYMETEC_Frm();
+        }
+
+        public void Dispose()
+        {
+            if (frm._cCommu.bCommuPortConnect) frm.AstasConnectDisconnect(0);
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+            frm.Dispose();
+            Thread.CurrentThread.CurrentUICulture = oldUICulture;
+            if (Directory.Exists(dir)) Directory.Delete(dir, true);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", oldConfig);
+        }
+
+        private static object Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, ALL).Invoke(o, args);
+        private static void Click(object o, string name) => Call(o, name, null, EventArgs.Empty);
+        private static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, ALL).GetValue(o);
+        private static byte[] NodeRead(ushort idx, byte sub) => AstasSim.SimNode.Instance.Read(idx, sub);
+
+        private Form Open(string handler, string form, byte port = Astas2DllCommuClass.COMMU_PORT_CAN)
+        {
+            frm._cCommu.u32CommuPort = port;
+            frm._cCan.u32CanHwDevice = Astas2DllCanClass.CAN_HW_PEAK;
+            frm.AstasConnectDisconnect(1);
+            Assert.True(frm._cCommu.bCommuPortConnect);
+            Click(frm, handler);
+            return Application.OpenForms[form];
+        }
+
+        // CAN monitor: an SDO request from the CANopen panel, as its Send button sends it
+        private void SendSdo(Form dbg, string type, string idx, string b1 = "00", string b2 = "00")
+        {
+            Field<RadioButton>(dbg, type).Checked = true;
+            Field<TextBox>(dbg, "tb_DebugCanOpenMsgTxIdx").Text = idx;
+            Field<TextBox>(dbg, "tb_DebugCanOpenMsgTxSubIdx").Text = "1";
+            Field<TextBox>(dbg, "tb_DebugCanOpenMsgTxByte1").Text = b1;
+            Field<TextBox>(dbg, "tb_DebugCanOpenMsgTxByte2").Text = b2;
+            Click(dbg, "btn_DebugCanOpenMsgSend_Click");
+        }
+
+        [Fact]
+        public void AdcCalibrationInAstModeIsWrittenReadBackAndSaved()
+        {
+            Form adc = Open("adcKalibrierungToolStripMenuItem_Click", "CalibADC_Frm");
+            Assert.True(frm._cGloVar.bAstasCalibMode);
+
+            // the node goes normal -> set AST -> AST ('S', 'H')
+            Click(adc, "btn_CalibADCStart_Click");
+            Assert.Equal("OK", Field<Label>(adc, "lbl_CalibADCStart").Text);
+            Assert.Equal(2, NodeRead(0x2F10, 0x0C)[0]);
+
+            Click(adc, "btn_CalibADCNull_Click");
+            Assert.Equal("gespeichert", Field<Label>(adc, "lbl_CalibADCNullSaveStatus").Text);
+            Field<TextBox>(adc, "tb_CalibADCEndVal").Text = 2.5f.ToString();
+            Click(adc, "btn_CalibADCEnd_Click");
+            Assert.Equal("gespeichert", Field<Label>(adc, "lbl_CalibADCEndSaveStatus").Text);
+
+            Click(adc, "btn_CalibADCRead_Click");
+            Assert.Equal(0f.ToString(), Field<Label>(adc, "lbl_ASTCalibADC_FV1_Val").Text);
+            Assert.Equal(2.5f.ToString(), Field<Label>(adc, "lbl_ASTCalibADC_FV2_Val").Text);
+
+            // save, node reset through the main window, then the node keeps the value
+            Click(adc, "btn_CalibADCSaveQuit_Click");
+            Assert.Null(Application.OpenForms["CalibADC_Frm"]);
+            Assert.False(frm._cGloVar.bAstasCalibMode);
+            Assert.Equal(2.5f, BitConverter.ToSingle(NodeRead(0x2F23, 1), 0));
+        }
+
+        [Fact]
+        public void CanMonitorSdoWriteReachesTheNodeAndTheReplyIsListed()
+        {
+            Form dbg = Open("cANCANopenToolStripMenuItem_Click", "DebugCAN_Frm");
+            Click(dbg, "DebugCAN_Frm_Activated");
+            Assert.Equal("127", Field<TextBox>(dbg, "tb_DebugCanOpenMsgTxNodeID").Text);
+
+            SendSdo(dbg, "rb_DebugCanOpenMsgTxWr2", "61A1", "34", "12");
+            Assert.Equal(new byte[] { 0x34, 0x12 }, NodeRead(0x61A1, 1));
+
+            // the reply is listed if the monitor looks before the reader's next poll
+            ListView lv = Field<ListView>(dbg, "lv_DebugCanMsgRx");
+            for (int i = 0; i < 20 && lv.Items.Count == 0; i++)
+            {
+                SendSdo(dbg, "rb_DebugCanOpenMsgTxRd", "61A1");
+                Call(dbg, "DebugCAN_Frm_ShowCANMsg");
+            }
+            Assert.Equal("5FFh / 1535", lv.Items[0].Text);
+            Assert.StartsWith("4B A1 61 01 34 12", lv.Items[0].SubItems[4].Text);
+        }
+
+        [Fact]
+        public void CanMonitorShowsTheAbortOfAnSdoRequest()
+        {
+            Form dbg = Open("cANCANopenToolStripMenuItem_Click", "DebugCAN_Frm");
+            Click(dbg, "DebugCAN_Frm_Activated");
+            SendSdo(dbg, "rb_DebugCanOpenMsgTxRd", "5555");
+            Assert.Equal("ErrCode: 0x06020000", Field<Label>(dbg, "lbl_DebugCanOpenMsgErrCode").Text);
+        }
+
+        [Fact]
+        public void CanMonitorHeartbeatStartSetsOneSecond()
+        {
+            Form dbg = Open("cANCANopenToolStripMenuItem_Click", "DebugCAN_Frm");
+            Field<RadioButton>(dbg, "rb_DebugCanOpenNodeHBStart").Checked = true;
+            Click(dbg, "btn_DebugCanOpenNodeModeSend_Click");
+            Assert.Equal(1000, BitConverter.ToUInt16(NodeRead(0x1017, 0), 0));
+        }
+
+        [Fact]
+        public void UsbMonitorListsTheFrameSentAndItsReply()
+        {
+            Form dbg = Open("uSBToolStripMenuItem_Click", "DebugUSB_Frm", Astas2DllCommuClass.COMMU_PORT_USB);
+            Call(frm, "AstasNodeReadMeasVal");
+            Call(dbg, "DebugUSB_Frm_ShowUSBMsg");
+
+            ListViewItem tx = Field<ListView>(dbg, "lv_DebugUSBMsgTx").Items.Cast<ListViewItem>().Single();
+            ListViewItem rx = Field<ListView>(dbg, "lv_DebugUSBMsgRx").Items.Cast<ListViewItem>().Single();
+            // columns: count, head, can (LenCs, Idx, SubIdx, SDO data), data, rsv, extd
+            Assert.Equal(6, rx.SubItems.Count);
+            Assert.Equal(8 * 3 - 1, rx.SubItems[2].Text.Length);
+            Assert.Equal(tx.SubItems[2].Text.Substring(3, 8), rx.SubItems[2].Text.Substring(3, 8));
+        }
+
+        [Fact]
+        public void LanguageMenuSwitchesTheMainWindow()
+        {
+            ToolStripMenuItem geraet = Field<ToolStripMenuItem>(frm, "geraetToolStripMenuItem");
+            Click(frm, "englischToolStripMenuItem_Click");
+            Assert.Equal("Device", geraet.Text);
+            Assert.Equal("Connect", Field<Button>(frm, "btn_AstasConnectDisconnect").Text);
+
+            Click(frm, "deutschToolStripMenuItem_Click");
+            Assert.Equal("Gerät", geraet.Text);
+            Assert.Equal("Verbinden", Field<Button>(frm, "btn_AstasConnectDisconnect").Text);
+        }
+    }
+}
