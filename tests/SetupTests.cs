@@ -1,0 +1,190 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ASTAS2_DLL;
+using SYMETEC;
+using Xunit;
+
+namespace ASTAS2.Tests
+{
+    /// <summary>
+    /// Setup (Gerät→Setup) and the device demo (Extras→Geräte-Demo) through Setup_Frm's own
+    /// methods, opened from the main window as the program opens them, against the simulated node.
+    /// Settings and files go to a temp folder (Mono's ApplicationData follows XDG_CONFIG_HOME).
+    /// </summary>
+    public class SetupTests : IDisposable
+    {
+        private const BindingFlags ALL = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "astas2-setup-" + Guid.NewGuid().ToString("N"));
+        private readonly string oldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+        private readonly SYMETEC_Frm frm;
+
+        public SetupTests()
+        {
+            Directory.CreateDirectory(dir);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
+            AstasSim.SimNode.Instance.PowerOn();
+            frm = new SYMETEC_Frm();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != frm).ToList()) f.Close();
+            if (frm._cCommu.bCommuPortConnect) frm.AstasConnectDisconnect(0);
+            frm.Dispose();
+            Directory.Delete(dir, true);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", oldConfig);
+        }
+
+        private static object Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, ALL).Invoke(o, args);
+        private static object Field(object o, string name) => o.GetType().GetField(name, ALL).GetValue(o);
+        private static Control Ctl(object o, string name) => (Control)Field(o, name);
+        private byte Id => frm._cCan.u8CanOpenNodeID;
+
+        /// <summary>Connects as the Verbinden button does and opens Setup from the menu.</summary>
+        private Setup_Frm OpenSetup(byte port)
+        {
+            frm._cCommu.u32CommuPort = port;
+            frm.AstasConnectDisconnect(1);
+            Assert.True(frm._cCommu.bCommuPortConnect);
+            Call(frm, "setupToolStripMenuItem_Click", null, EventArgs.Empty);
+            return (Setup_Frm)Application.OpenForms["Setup_Frm"];
+        }
+
+        [Fact]
+        public void ReadChangeWriteReadBack()
+        {
+            Setup_Frm setup = OpenSetup(Astas2DllCommuClass.COMMU_PORT_CAN);
+            Assert.Equal("Test stand 1", Ctl(setup, "tb_SetupNode_UserDevName").Text);
+            Assert.Equal(3, ((NumericUpDown)Field(setup, "nupdn_SetupAI_DecimalDigitsPV")).Value);
+            Assert.Equal("8", Ctl(setup, "tb_SetupAI_FilterConstant").Text);
+
+            Ctl(setup, "tb_SetupNode_UserDevName").Text = "Bench 12";
+            Call(setup, "btn_SetupTab_WriteNodeAppl_Click", null, EventArgs.Empty);
+            ((NumericUpDown)Field(setup, "nupdn_SetupAI_DecimalDigitsPV")).Value = 2;
+            Ctl(setup, "tb_SetupAI_FilterConstant").Text = "16";
+            Call(setup, "btn_SetupAI_Write_Click", null, EventArgs.Empty);
+
+            // what the program holds is forgotten, so the values shown come from the node
+            frm._cNode.m_NodeData[Id].strUserDeviceName = "";
+            frm._cNode.m_NodeData[Id].AIDecimalDigitsPV[1] = 0;
+            frm._cNode.m_NodeData[Id].AIFilterConstant[1] = 0;
+            Call(setup, "btn_Setup_Read_Click", null, EventArgs.Empty);
+            Assert.Equal("Bench 12", Ctl(setup, "tb_SetupNode_UserDevName").Text);
+            Assert.Equal(2, ((NumericUpDown)Field(setup, "nupdn_SetupAI_DecimalDigitsPV")).Value);
+            Assert.Equal("16", Ctl(setup, "tb_SetupAI_FilterConstant").Text);
+        }
+
+        [Fact]
+        public void SetupToFileAndBack()
+        {
+            Setup_Frm setup = OpenSetup(Astas2DllCommuClass.COMMU_PORT_CAN);
+            string file = Path.Combine(dir, "setup.bin");
+            // as Setup_WriteFile_Click_ after its dialog
+            Call(setup, "GetSetupAll");
+            setup.WriteSetupFile(file);
+
+            frm._cNode.m_NodeData[Id].strUserDeviceName = "other";
+            frm._cNode.m_NodeData[Id].AIFilterConstant[1] = 99;
+            setup.ReadSetupFile(file);
+            setup._ShowSetupAll();
+            Assert.Equal("Test stand 1", Ctl(setup, "tb_SetupNode_UserDevName").Text);
+            Assert.Equal("8", Ctl(setup, "tb_SetupAI_FilterConstant").Text);
+            Assert.True(frm._cNode.m_NodeData[Id].bConnect);
+        }
+
+        [Fact]
+        public void TpdoFromIniFile()
+        {
+            Setup_Frm setup = new Setup_Frm(frm._cGloVar, frm._cVersInfo, frm._cCan, frm._cCommu, frm._cNode, frm);
+            string ini = Path.Combine(dir, "tpdo1.ini");
+            File.WriteAllLines(ini, new[] {
+                "; TPDO 1: AI 1 und AI 2", "[TPDO_Comm]", "cob_id=1FF", "transm_type=254", "inhibit_time=0",
+                "event_timer=100", "sync_start_val=0", "mapping_cnt=2",
+                "[TPDO_Mapping_1]", "obj_idx=6130", "sub_idx=1", "len=32",
+                "[TPDO_Mapping_2]", "obj_idx=6130", "sub_idx=2", "len=32" });
+
+            Assert.Equal(0, Call(setup, "ReadTPDOFile", ini, (byte)0));
+            Astas2DllStructClass.t_TPDOData t = frm._cNode.m_NodeData[Id].m_TPDOData[0];
+            Assert.Equal(0x1FFu, t.u32COBId);
+            Assert.Equal(254, t.u8TransmType);
+            Assert.Equal(100, t.u16EventTimer);
+            Assert.Equal(2, t.u8MappingCnt);
+            Assert.Equal(new uint[] { 0x61300120, 0x61300220, 0, 0, 0, 0, 0, 0 }, t.u32Mapping);
+
+            // more than 8 bytes mapped
+            File.AppendAllLines(ini, new[] { "[TPDO_Mapping_3]", "obj_idx=6130", "sub_idx=1", "len=32" });
+            Assert.Equal(1, Call(setup, "ReadTPDOFile", ini, (byte)0));
+        }
+
+        /// <summary>Opens the demo from the menu and shows Setup for the device code of the list.</summary>
+        private Setup_Frm DemoSetup(Form demo, uint u32DevCode)
+        {
+            ComboBox cb = (ComboBox)Field(demo, "cb_DeviceDemo_DevType");
+            cb.SelectedIndex = cb.Items.Cast<string>().ToList().FindIndex(s => s.StartsWith("0x" + u32DevCode.ToString("X8")));
+            Call(demo, "btn_DeviceDemo_Setup_Click", null, EventArgs.Empty);
+            return (Setup_Frm)Field(demo, "_Setup_Frm");
+        }
+
+        private static string[] Pages(Setup_Frm setup) => ((TabControl)Field(setup, "tc_Setup")).TabPages.Cast<TabPage>().Select(p => p.Name).ToArray();
+
+        [Fact]
+        public void DeviceDemoShowsThePagesOfTheTypeAndClosingEndsIt()
+        {
+            Call(frm, "deviceDemoToolStripMenuItem_Click", null, EventArgs.Empty);
+            Form demo = Application.OpenForms["DeviceDemo_Frm"];
+
+            Setup_Frm setup = DemoSetup(demo, Astas2DllNodeClass.DEV_BD344);
+            Assert.True(frm._cGloVar.bDeviceDemoMode);
+            Assert.Equal(Astas2DllNodeClass.DEV_BD344, frm._cNode.m_NodeData[Id].u32DeviceCode);
+            Assert.Equal(new[] { "tp_SetupTabAI" }, Pages(setup));
+
+            DemoSetup(demo, Astas2DllNodeClass.DEV_MVS);
+            Assert.Equal(8, frm._cNode.m_NodeData[Id].u8AICnt);
+            Assert.Equal(new[] { "tp_SetupTabAI", "tp_SetupTabDI", "tp_SetupTabDO", "tp_SetupTabLSR" }, Pages(setup));
+
+            demo.Close();
+            Assert.False(frm._cGloVar.bDeviceDemoMode);
+            Assert.True(setup.IsDisposed);
+            Assert.Null(Application.OpenForms["DeviceDemo_Frm"]);
+        }
+
+        // Mono left the AI page hidden when the node tab before it was taken out while selected.
+        [Fact]
+        public void DeviceDemoDrawsTheAIPage()
+        {
+            Call(frm, "deviceDemoToolStripMenuItem_Click", null, EventArgs.Empty);
+            Setup_Frm setup = DemoSetup(Application.OpenForms["DeviceDemo_Frm"], Astas2DllNodeClass.DEV_BD344);
+            Assert.Same(Field(setup, "tp_SetupTabAI"), ((TabControl)Field(setup, "tc_Setup")).SelectedTab);
+            Assert.True(Ctl(setup, "tp_SetupTabAI").Visible);
+        }
+
+        // Over USB GetSetupAll/GetWriteSetupAll read the AO page, which this device has not.
+        [Fact]
+        public void UsbSetupOfDeviceWithoutAOPageGoesToFileAndDevice()
+        {
+            Setup_Frm setup = OpenSetup(Astas2DllCommuClass.COMMU_PORT_USB);
+            string file = Path.Combine(dir, "setup.bin");
+            Call(setup, "GetSetupAll");
+            setup.WriteSetupFile(file);
+            Assert.True(File.Exists(file));
+
+            Ctl(setup, "tb_SetupAI_FilterConstant").Text = "32";
+            Call(setup, "GetWriteSetupAll");
+            frm._cNode.m_NodeData[Id].AIFilterConstant[1] = 0;
+            Call(setup, "btn_Setup_AI_Read_Click", null, EventArgs.Empty);
+            Assert.Equal("32", Ctl(setup, "tb_SetupAI_FilterConstant").Text);
+        }
+
+        // After the read when Setup opens, the user's edit of a scaling point counted as none.
+        [Fact]
+        public void EditAfterSetupReadCountsAsChange()
+        {
+            Setup_Frm setup = OpenSetup(Astas2DllCommuClass.COMMU_PORT_CAN);
+            Ctl(setup, "tb_SetupAI_KennWPV_End").Text = "60";
+            Assert.True((bool)Field(setup, "bKennWChange"));
+        }
+    }
+}
