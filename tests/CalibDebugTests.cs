@@ -161,5 +161,36 @@ namespace ASTAS2.Tests
             Assert.Equal("Gerät", geraet.Text);
             Assert.Equal("Verbinden", Field<Button>(frm, "btn_AstasConnectDisconnect").Text);
         }
+
+        [Fact]
+        public void LoadCalibrationIsWrittenAndSavedOnTheNode()
+        {
+            Form cal = Open("lastKalibrierungToolStripMenuItem_Click", "Calib_Frm");
+            Assert.Equal("50", Field<TextBox>(cal, "tb_CalibEndVal").Text);      // nominal value of AI 1
+            Field<TextBox>(cal, "tb_CalibEndVal").Text = "40";
+            Click(cal, "btn_CalibEndSave_Click");
+            Assert.Equal("gespeichert", Field<Label>(cal, "lbl_CalibEndSaveStatus").Text);
+
+            // save, mark AI 1 as load-calibrated, node reset through the main window (its reset
+            // starts the diagram, stopped here, anew), then the node keeps both
+            Click(frm, "buttonDiagramStartStop_Click");
+            Click(cal, "btn_CalibSave_Click");
+            Assert.Null(Application.OpenForms["Calib_Frm"]);
+            Assert.True(frm._cGloVar.bAstasDiagramRun);
+            Assert.Equal(40f, BitConverter.ToSingle(NodeRead(0x6123, 1), 0));
+            Assert.Equal(1u, BitConverter.ToUInt32(NodeRead(0x2FB1, 2), 0));
+        }
+
+        [Fact]
+        public void StatusWindowShowsTheAIValuesOfTheNode()
+        {
+            Form rel = Open("toolStripMenuItem_Click", "DebugRelais_Frm");
+            AstasSim.SimNode.Instance.Write(0x6130, 1, BitConverter.GetBytes(20.5f));
+            AstasSim.SimNode.Instance.Write(0x6150, 2, new byte[] { 2 });
+            Click(rel, "timerRelaisRead_Tick");
+            Assert.Equal("20.500", Field<Label>(rel, "lbl_DebugRelais_AI1_Val").Text);
+            Assert.Equal("1.500", Field<Label>(rel, "lbl_DebugRelais_AI2_Val").Text);
+            Assert.Equal("02", Field<Label>(rel, "lbl_DebugRelais_AI2_Status").Text);
+        }
     }
 }

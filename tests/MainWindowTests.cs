@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
 using ASTAS2_DLL;
 using SYMETEC;
 using Xunit;
@@ -167,6 +168,90 @@ namespace ASTAS2.Tests
             Assert.Equal(1, ((NumericUpDown)Field(frm, "nupdn_AstasConnectNodeChn")).Value);
             Assert.Equal("SignalName: Force 1", Shown("lbl_SignalNamePV_pnl").TrimEnd('\0'));
             Assert.Equal("12.345 kg", Shown("lbl_Value"));
+        }
+
+        [Fact]
+        public void OptionsOkSetsPortBaudrateAndCycleSavesThemAndTheStatusBarShowsThem()
+        {
+            Connect(Astas2DllCommuClass.COMMU_PORT_USB, Astas2DllCanClass.CAN_HW_PEAK);
+            Call(frm, "optionenToolStripMenuItem_Click", null, EventArgs.Empty);
+            Form set = Application.OpenForms["Settings_Frm"];
+            Assert.False(frm._cCommu.bCommuPortConnect);
+            ((RadioButton)Field(set, "rb_SettingsCAN")).Checked = true;
+            ((ComboBox)Field(set, "cb_SettingsCanBaudrate")).SelectedIndex = 1;     // 500 kbit/s
+            ((NumericUpDown)Field(set, "nupdn_SettingsReadCycle")).Value = 250;
+            Call(set, "btn_SettingsOK_Click", null, EventArgs.Empty);
+
+            Assert.Null(Application.OpenForms["Settings_Frm"]);
+            Assert.Equal(Astas2DllCommuClass.COMMU_PORT_CAN, frm._cCommu.u32CommuPort);
+            Assert.Equal((uint)Astas2DllCanClass.CAN_BAUD_500000, frm._cCan.u32CanBaudrate);
+            Assert.Equal(250, frm._cGloVar.u16AstasNodeReadCycle);
+            Assert.Equal("Verbinden: PeakCAN (81/500 kbit/s)", Shown("toolStripStatusLbl_Connect"));
+            string[] ini = File.ReadAllLines(frm._cInit.strSettingsFile);
+            Assert.Contains("CommuPort=" + Astas2DllCommuClass.COMMU_PORT_CAN, ini);
+            Assert.Contains("CanBaudrate=" + Astas2DllCanClass.CAN_BAUD_500000, ini);
+            Assert.Contains("ReadCycle=250", ini);
+        }
+
+        [Fact]
+        public void DiagramPlotsTheReadValuesWhileStarted()
+        {
+            Connect(Astas2DllCommuClass.COMMU_PORT_CAN, Astas2DllCanClass.CAN_HW_PEAK);
+            Call(frm, "buttonDiagramStartStop_Click", null, EventArgs.Empty);   // runs since connect: stop
+            Call(frm, "buttonDiagramStartStop_Click", null, EventArgs.Empty);   // start anew
+            Call(frm, "AstasNodeRead");
+            NodeWrite(0x6130, 20.5f);
+            Call(frm, "AstasNodeRead");
+            Call(frm, "buttonDiagramStartStop_Click", null, EventArgs.Empty);   // stop
+            Call(frm, "AstasNodeRead");
+
+            Series s = ((Chart)Field(frm, "chrt_AstasDiagram")).Series[0];
+            Assert.Equal(new[] { 12.345, 20.5 }, s.Points.Select(p => p.YValues[0]));
+            Assert.Equal(new[] { 0, frm._cGloVar.u16AstasNodeReadCycle / 1000.0 }, s.Points.Select(p => p.XValue));
+        }
+
+        [Theory]
+        [InlineData(Astas2DllCommuClass.COMMU_PORT_CAN)]
+        [InlineData(Astas2DllCommuClass.COMMU_PORT_USB)]
+        public void ResetNodeReturnsItToItsSavedValuesAndTheWindowReadsOn(byte port)
+        {
+            Connect(port, Astas2DllCanClass.CAN_HW_PEAK);
+            NodeWrite(0x6130, 20.5f);       // not saved: gone after the reset
+            Call(frm, "resetNodeToolStripMenuItem_Click", null, EventArgs.Empty);
+
+            Assert.True(frm._cCommu.bCommuPortConnect);
+            Call(frm, "AstasNodeRead");
+            Assert.Equal("12.345 kg", Shown("lbl_Value"));
+        }
+
+        [Fact]
+        public void Xks270ShowsTheValuesOfTheNodesChannels()
+        {
+            Call(frm, "xKS270ToolStripMenuItem1_Click", null, EventArgs.Empty);
+            Form xks = Application.OpenForms["XKS270_Frm"];
+            Call(xks, "btn_ConnectDisconnect_Click", null, EventArgs.Empty);
+            Assert.True(frm._cCommu.bCommuPortConnect);
+            NodeWrite(0x6130, 20.5f);
+
+            // each tick shows one channel of six and sets it for the main window's next read
+            for (int i = 0; i < 8; i++)
+            {
+                Call(xks, "timerMeasShow_Tick", null, EventArgs.Empty);
+                Call(frm, "AstasNodeRead");
+            }
+            Assert.Equal("20.500 kg", ((Label)Field(xks, "lbl_ValChn_1")).Text);
+            Assert.Equal("1.50 kN", ((Label)Field(xks, "lbl_ValChn_2")).Text);
+        }
+
+        [Fact]
+        public void AboutShowsTheVersionsOfProgramAndDll()
+        {
+            Call(frm, "aboutToolStripMenuItem_Click", null, EventArgs.Empty);
+            Form about = Application.OpenForms["About_Frm"];
+            AstasVersInfoClass v = frm._cVersInfo;
+            Astas2DllVersInfoClass d = frm._cVersInfoDll;
+            Assert.Equal(string.Format("V{0}.{1}.{2}.{3}", v.AstasHV, v.AstasUV, v.AstasRV, v.AstasBN), ((Label)Field(about, "lbl_AstasVersion")).Text);
+            Assert.Equal(string.Format("(DLL V{0}.{1}.{2}.{3})", d.Astas2DllHV, d.Astas2DllUV, d.Astas2DllRV, d.Astas2DllBN), ((Label)Field(about, "label_Astas2DllVersion")).Text);
         }
     }
 }

@@ -186,5 +186,27 @@ namespace ASTAS2.Tests
             Ctl(setup, "tb_SetupAI_KennWPV_End").Text = "60";
             Assert.True((bool)Field(setup, "bKennWChange"));
         }
+
+        [Fact]
+        public void TheoreticalScalingIsWrittenToTheNodeAndReadBackIntoSetup()
+        {
+            Setup_Frm setup = OpenSetup(Astas2DllCommuClass.COMMU_PORT_CAN);
+            Call(setup, "btn_SetupAI_TheoScal__Click", null, EventArgs.Empty);   // the AI page's button
+            Form theo = Application.OpenForms["Setup_TheoScal_Frm"];
+            Assert.Equal("110", Ctl(theo, "tb_TheoScal_UpperLimitPV").Text);     // 55 kg of 50 kg
+            Ctl(theo, "tb_TheoScal_NominalPV").Text = "100";
+
+            // the question before the write is answered with OK
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) => { Form mb = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm"); if (mb != null) { t.Stop(); mb.DialogResult = DialogResult.OK; } };
+            t.Start();
+            Call(theo, "btn_TheoScal_OK_Click", null, EventArgs.Empty);
+            t.Dispose();
+
+            Assert.Equal(100f, BitConverter.ToSingle(AstasSim.SimNode.Instance.Read(0x6123, 1), 0));
+            Assert.Equal(110f, BitConverter.ToSingle(AstasSim.SimNode.Instance.Read(0x6135, 1), 0));
+            Assert.Equal("100.000", Ctl(setup, "tb_SetupAI_KennWPV_End").Text);
+            Assert.Equal("110.000", Ctl(setup, "tb_SetupAI_UpperLimitPV").Text);
+        }
     }
 }
