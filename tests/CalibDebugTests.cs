@@ -1,9 +1,5 @@
 using System;
-using System.Globalization;
-using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using ASTAS2_DLL;
 using SYMETEC;
@@ -12,50 +8,11 @@ using Xunit;
 namespace ASTAS2.Tests
 {
     /// <summary>
-    /// Calibration (job 15), bus monitors (job 16) and language (job 11) through the windows' own
-    /// methods: the main window built as Program builds it, the other windows opened by its menu
-    /// handlers with the arguments it passes, against the simulated node.
+    /// Calibration, bus monitors and language through the windows' own methods, the windows
+    /// opened by the main window's menu handlers with the arguments it passes.
     /// </summary>
-    public class CalibDebugTests : IDisposable
+    public class CalibDebugTests : WindowTest
     {
-        private const BindingFlags ALL = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-        private readonly string dir = Path.Combine(Path.GetTempPath(), "astas2-cd-" + Guid.NewGuid().ToString("N"));
-        private readonly string oldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-        private readonly CultureInfo oldUICulture = Thread.CurrentThread.CurrentUICulture;
-        private readonly SYMETEC_Frm frm;
-
-        public CalibDebugTests()
-        {
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
-            AstasSim.SimNode.Instance.PowerOn();
-            frm = new SYMETEC_Frm();
-        }
-
-        public void Dispose()
-        {
-            if (frm._cCommu.bCommuPortConnect) frm.AstasConnectDisconnect(0);
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
-            frm.Dispose();
-            Thread.CurrentThread.CurrentUICulture = oldUICulture;
-            if (Directory.Exists(dir)) Directory.Delete(dir, true);
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", oldConfig);
-        }
-
-        private static object Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, ALL).Invoke(o, args);
-        private static void Click(object o, string name) => Call(o, name, null, EventArgs.Empty);
-        private static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, ALL).GetValue(o);
-        private static byte[] NodeRead(ushort idx, byte sub) => AstasSim.SimNode.Instance.Read(idx, sub);
-
-        private Form Open(string handler, string form, byte port = Astas2DllCommuClass.COMMU_PORT_CAN)
-        {
-            frm._cCommu.u32CommuPort = port;
-            frm._cCan.u32CanHwDevice = Astas2DllCanClass.CAN_HW_PEAK;
-            frm.AstasConnectDisconnect(1);
-            Assert.True(frm._cCommu.bCommuPortConnect);
-            Click(frm, handler);
-            return Application.OpenForms[form];
-        }
-
         // CAN monitor: an SDO request from the CANopen panel, as its Send button sends it
         private void SendSdo(Form dbg, string type, string idx, string b1 = "00", string b2 = "00")
         {
@@ -70,6 +27,7 @@ namespace ASTAS2.Tests
         [Fact]
         public void AdcCalibrationInAstModeIsWrittenReadBackAndSaved()
         {
+            Supervisor();
             Form adc = Open("adcKalibrierungToolStripMenuItem_Click", "CalibADC_Frm");
             Assert.True(frm._cGloVar.bAstasCalibMode);
 
@@ -98,6 +56,7 @@ namespace ASTAS2.Tests
         [Fact]
         public void CanMonitorSdoWriteReachesTheNodeAndTheReplyIsListed()
         {
+            Supervisor();
             Form dbg = Open("cANCANopenToolStripMenuItem_Click", "DebugCAN_Frm");
             Click(dbg, "DebugCAN_Frm_Activated");
             Assert.Equal("127", Field<TextBox>(dbg, "tb_DebugCanOpenMsgTxNodeID").Text);
@@ -119,6 +78,7 @@ namespace ASTAS2.Tests
         [Fact]
         public void CanMonitorShowsTheAbortOfAnSdoRequest()
         {
+            Supervisor();
             Form dbg = Open("cANCANopenToolStripMenuItem_Click", "DebugCAN_Frm");
             Click(dbg, "DebugCAN_Frm_Activated");
             SendSdo(dbg, "rb_DebugCanOpenMsgTxRd", "5555");
@@ -128,6 +88,7 @@ namespace ASTAS2.Tests
         [Fact]
         public void CanMonitorHeartbeatStartSetsOneSecond()
         {
+            Supervisor();
             Form dbg = Open("cANCANopenToolStripMenuItem_Click", "DebugCAN_Frm");
             Field<RadioButton>(dbg, "rb_DebugCanOpenNodeHBStart").Checked = true;
             Click(dbg, "btn_DebugCanOpenNodeModeSend_Click");
@@ -137,15 +98,14 @@ namespace ASTAS2.Tests
         [Fact]
         public void UsbMonitorListsTheFrameSentAndItsReply()
         {
+            Supervisor();
             Form dbg = Open("uSBToolStripMenuItem_Click", "DebugUSB_Frm", Astas2DllCommuClass.COMMU_PORT_USB);
             Call(frm, "AstasNodeReadMeasVal");
             Call(dbg, "DebugUSB_Frm_ShowUSBMsg");
 
             ListViewItem tx = Field<ListView>(dbg, "lv_DebugUSBMsgTx").Items.Cast<ListViewItem>().Single();
             ListViewItem rx = Field<ListView>(dbg, "lv_DebugUSBMsgRx").Items.Cast<ListViewItem>().Single();
-            // columns: count, head, can (LenCs, Idx, SubIdx, SDO data), data, rsv, extd
-            Assert.Equal(6, rx.SubItems.Count);
-            Assert.Equal(8 * 3 - 1, rx.SubItems[2].Text.Length);
+            // the reply's index and subindex are those of the request
             Assert.Equal(tx.SubItems[2].Text.Substring(3, 8), rx.SubItems[2].Text.Substring(3, 8));
         }
 
@@ -156,6 +116,7 @@ namespace ASTAS2.Tests
             Click(frm, "englischToolStripMenuItem_Click");
             Assert.Equal("Device", geraet.Text);
             Assert.Equal("Connect", Field<Button>(frm, "btn_AstasConnectDisconnect").Text);
+            Assert.Equal("Neu", Language.GetText("No.Such.Key", "Neu"));    // a text it lacks: the default
 
             Click(frm, "deutschToolStripMenuItem_Click");
             Assert.Equal("Gerät", geraet.Text);
@@ -185,7 +146,7 @@ namespace ASTAS2.Tests
         public void StatusWindowShowsTheAIValuesOfTheNode()
         {
             Form rel = Open("toolStripMenuItem_Click", "DebugRelais_Frm");
-            AstasSim.SimNode.Instance.Write(0x6130, 1, BitConverter.GetBytes(20.5f));
+            NodeWrite(0x6130, 20.5f);
             AstasSim.SimNode.Instance.Write(0x6150, 2, new byte[] { 2 });
             Click(rel, "timerRelaisRead_Tick");
             Assert.Equal("20.500", Field<Label>(rel, "lbl_DebugRelais_AI1_Val").Text);

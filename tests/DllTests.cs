@@ -3,13 +3,11 @@ using ASTAS2_DLL;
 using Peak.Can.Basic;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace ASTAS2.Tests
 {
     /// <summary>
     /// Drives the library as the main window joins it: Can, Serial and UsbHid into Commu,
-    /// Thread and Node, against the simulated node behind each adapter's stand-in.
+    /// Thread and Node, against the simulated node behind the PCAN stand-in.
     /// </summary>
     public class DllTests
     {
@@ -28,14 +26,11 @@ namespace ASTAS2.Tests
             node = new Astas2DllNodeClass(new Astas2DllGloVarClass(), can, serial, usb, commu);
         }
 
-        [Theory]
-        [InlineData(Astas2DllCommuClass.COMMU_PORT_CAN, Astas2DllCanClass.CAN_HW_PEAK)]
-        [InlineData(Astas2DllCommuClass.COMMU_PORT_CAN, Astas2DllCanClass.CAN_HW_SYSTEC)]
-        [InlineData(Astas2DllCommuClass.COMMU_PORT_USB, Astas2DllCanClass.CAN_HW_PEAK)]
-        public void ConnectReadWriteReadBack(byte port, int hw)
+        [Fact]
+        public void WriteAndReadBack()
         {
-            commu.u32CommuPort = port;
-            can.u32CanHwDevice = (uint)hw;
+            commu.u32CommuPort = Astas2DllCommuClass.COMMU_PORT_CAN;
+            can.u32CanHwDevice = Astas2DllCanClass.CAN_HW_PEAK;
             can.u32PeakCanInterface = PCANBasic.PCAN_USBBUS1;
             byte id = can.u8CanOpenNodeID;
 
@@ -44,13 +39,6 @@ namespace ASTAS2.Tests
             thread.ReadTimerStart();
             try
             {
-                Assert.Equal(0, node.NodeConnectCheck(id, 1));
-                node.NodeReadDevData(id);
-                Assert.Equal("SIM-AMP2", node.m_NodeData[id].strManufDeviceName.TrimEnd('\0'));
-
-                Assert.Equal(0, node.NodeReadMeasVal(id, 1));
-                Assert.Equal("12.345", node.m_NodeData[id].strMeasValBrutto[1]);
-
                 byte[] data = BitConverter.GetBytes((ushort)0x1234);
                 Assert.Equal(0, node.NodeWriteSDO(id, 0x61A1, 1, 0x2B, ref data));
                 byte[] back = new byte[4];

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ASTAS2_DLL;
 using SYMETEC;
@@ -11,69 +10,36 @@ namespace ASTAS2.Tests
 {
     /// <summary>
     /// Setup (Gerät→Setup) and the device demo (Extras→Geräte-Demo) through Setup_Frm's own
-    /// methods, opened from the main window as the program opens them, against the simulated node.
-    /// Settings and files go to a temp folder (Mono's ApplicationData follows XDG_CONFIG_HOME).
+    /// methods, opened from the main window as the program opens them.
     /// </summary>
-    public class SetupTests : IDisposable
+    public class SetupTests : WindowTest
     {
-        private const BindingFlags ALL = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
-        private readonly string dir = Path.Combine(Path.GetTempPath(), "astas2-setup-" + Guid.NewGuid().ToString("N"));
-        private readonly string oldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-        private readonly SYMETEC_Frm frm;
-
-        public SetupTests()
-        {
-            Directory.CreateDirectory(dir);
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
-            AstasSim.SimNode.Instance.PowerOn();
-            frm = new SYMETEC_Frm();
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != frm).ToList()) f.Close();
-            if (frm._cCommu.bCommuPortConnect) frm.AstasConnectDisconnect(0);
-            frm.Dispose();
-            Directory.Delete(dir, true);
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", oldConfig);
-        }
-
-        private static object Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, ALL).Invoke(o, args);
-        private static object Field(object o, string name) => o.GetType().GetField(name, ALL).GetValue(o);
-        private static Control Ctl(object o, string name) => (Control)Field(o, name);
+        private static Control Ctl(object o, string name) => Field<Control>(o, name);
         private byte Id => frm._cCan.u8CanOpenNodeID;
 
-        /// <summary>Connects as the Verbinden button does and opens Setup from the menu.</summary>
-        private Setup_Frm OpenSetup(byte port)
-        {
-            frm._cCommu.u32CommuPort = port;
-            frm.AstasConnectDisconnect(1);
-            Assert.True(frm._cCommu.bCommuPortConnect);
-            Call(frm, "setupToolStripMenuItem_Click", null, EventArgs.Empty);
-            return (Setup_Frm)Application.OpenForms["Setup_Frm"];
-        }
+        private Setup_Frm OpenSetup(byte port) => (Setup_Frm)Open("setupToolStripMenuItem_Click", "Setup_Frm", port);
 
         [Fact]
         public void ReadChangeWriteReadBack()
         {
             Setup_Frm setup = OpenSetup(Astas2DllCommuClass.COMMU_PORT_CAN);
             Assert.Equal("Test stand 1", Ctl(setup, "tb_SetupNode_UserDevName").Text);
-            Assert.Equal(3, ((NumericUpDown)Field(setup, "nupdn_SetupAI_DecimalDigitsPV")).Value);
+            Assert.Equal(3, Field<NumericUpDown>(setup, "nupdn_SetupAI_DecimalDigitsPV").Value);
             Assert.Equal("8", Ctl(setup, "tb_SetupAI_FilterConstant").Text);
 
             Ctl(setup, "tb_SetupNode_UserDevName").Text = "Bench 12";
-            Call(setup, "btn_SetupTab_WriteNodeAppl_Click", null, EventArgs.Empty);
-            ((NumericUpDown)Field(setup, "nupdn_SetupAI_DecimalDigitsPV")).Value = 2;
+            Click(setup, "btn_SetupTab_WriteNodeAppl_Click");
+            Field<NumericUpDown>(setup, "nupdn_SetupAI_DecimalDigitsPV").Value = 2;
             Ctl(setup, "tb_SetupAI_FilterConstant").Text = "16";
-            Call(setup, "btn_SetupAI_Write_Click", null, EventArgs.Empty);
+            Click(setup, "btn_SetupAI_Write_Click");
 
             // what the program holds is forgotten, so the values shown come from the node
             frm._cNode.m_NodeData[Id].strUserDeviceName = "";
             frm._cNode.m_NodeData[Id].AIDecimalDigitsPV[1] = 0;
             frm._cNode.m_NodeData[Id].AIFilterConstant[1] = 0;
-            Call(setup, "btn_Setup_Read_Click", null, EventArgs.Empty);
+            Click(setup, "btn_Setup_Read_Click");
             Assert.Equal("Bench 12", Ctl(setup, "tb_SetupNode_UserDevName").Text);
-            Assert.Equal(2, ((NumericUpDown)Field(setup, "nupdn_SetupAI_DecimalDigitsPV")).Value);
+            Assert.Equal(2, Field<NumericUpDown>(setup, "nupdn_SetupAI_DecimalDigitsPV").Value);
             Assert.Equal("16", Ctl(setup, "tb_SetupAI_FilterConstant").Text);
         }
 
@@ -122,18 +88,18 @@ namespace ASTAS2.Tests
         /// <summary>Opens the demo from the menu and shows Setup for the device code of the list.</summary>
         private Setup_Frm DemoSetup(Form demo, uint u32DevCode)
         {
-            ComboBox cb = (ComboBox)Field(demo, "cb_DeviceDemo_DevType");
+            ComboBox cb = Field<ComboBox>(demo, "cb_DeviceDemo_DevType");
             cb.SelectedIndex = cb.Items.Cast<string>().ToList().FindIndex(s => s.StartsWith("0x" + u32DevCode.ToString("X8")));
-            Call(demo, "btn_DeviceDemo_Setup_Click", null, EventArgs.Empty);
-            return (Setup_Frm)Field(demo, "_Setup_Frm");
+            Click(demo, "btn_DeviceDemo_Setup_Click");
+            return Field<Setup_Frm>(demo, "_Setup_Frm");
         }
 
-        private static string[] Pages(Setup_Frm setup) => ((TabControl)Field(setup, "tc_Setup")).TabPages.Cast<TabPage>().Select(p => p.Name).ToArray();
+        private static string[] Pages(Setup_Frm setup) => Field<TabControl>(setup, "tc_Setup").TabPages.Cast<TabPage>().Select(p => p.Name).ToArray();
 
         [Fact]
         public void DeviceDemoShowsThePagesOfTheTypeAndClosingEndsIt()
         {
-            Call(frm, "deviceDemoToolStripMenuItem_Click", null, EventArgs.Empty);
+            Click(frm, "deviceDemoToolStripMenuItem_Click");
             Form demo = Application.OpenForms["DeviceDemo_Frm"];
 
             Setup_Frm setup = DemoSetup(demo, Astas2DllNodeClass.DEV_BD344);
@@ -155,9 +121,9 @@ namespace ASTAS2.Tests
         [Fact]
         public void DeviceDemoDrawsTheAIPage()
         {
-            Call(frm, "deviceDemoToolStripMenuItem_Click", null, EventArgs.Empty);
+            Click(frm, "deviceDemoToolStripMenuItem_Click");
             Setup_Frm setup = DemoSetup(Application.OpenForms["DeviceDemo_Frm"], Astas2DllNodeClass.DEV_BD344);
-            Assert.Same(Field(setup, "tp_SetupTabAI"), ((TabControl)Field(setup, "tc_Setup")).SelectedTab);
+            Assert.Same(Field<object>(setup, "tp_SetupTabAI"), Field<TabControl>(setup, "tc_Setup").SelectedTab);
             Assert.True(Ctl(setup, "tp_SetupTabAI").Visible);
         }
 
@@ -174,7 +140,7 @@ namespace ASTAS2.Tests
             Ctl(setup, "tb_SetupAI_FilterConstant").Text = "32";
             Call(setup, "GetWriteSetupAll");
             frm._cNode.m_NodeData[Id].AIFilterConstant[1] = 0;
-            Call(setup, "btn_Setup_AI_Read_Click", null, EventArgs.Empty);
+            Click(setup, "btn_Setup_AI_Read_Click");
             Assert.Equal("32", Ctl(setup, "tb_SetupAI_FilterConstant").Text);
         }
 
@@ -184,27 +150,24 @@ namespace ASTAS2.Tests
         {
             Setup_Frm setup = OpenSetup(Astas2DllCommuClass.COMMU_PORT_CAN);
             Ctl(setup, "tb_SetupAI_KennWPV_End").Text = "60";
-            Assert.True((bool)Field(setup, "bKennWChange"));
+            Assert.True(Field<bool>(setup, "bKennWChange"));
         }
 
         [Fact]
         public void TheoreticalScalingIsWrittenToTheNodeAndReadBackIntoSetup()
         {
             Setup_Frm setup = OpenSetup(Astas2DllCommuClass.COMMU_PORT_CAN);
-            Call(setup, "btn_SetupAI_TheoScal__Click", null, EventArgs.Empty);   // the AI page's button
+            Click(setup, "btn_SetupAI_TheoScal__Click");   // the AI page's button
             Form theo = Application.OpenForms["Setup_TheoScal_Frm"];
             Assert.Equal("110", Ctl(theo, "tb_TheoScal_UpperLimitPV").Text);     // 55 kg of 50 kg
             Ctl(theo, "tb_TheoScal_NominalPV").Text = "100";
 
             // the question before the write is answered with OK
-            Timer t = new Timer { Interval = 50 };
-            t.Tick += (s, e) => { Form mb = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm"); if (mb != null) { t.Stop(); mb.DialogResult = DialogResult.OK; } };
-            t.Start();
-            Call(theo, "btn_TheoScal_OK_Click", null, EventArgs.Empty);
-            t.Dispose();
+            using (Answer())
+                Click(theo, "btn_TheoScal_OK_Click");
 
-            Assert.Equal(100f, BitConverter.ToSingle(AstasSim.SimNode.Instance.Read(0x6123, 1), 0));
-            Assert.Equal(110f, BitConverter.ToSingle(AstasSim.SimNode.Instance.Read(0x6135, 1), 0));
+            Assert.Equal(100f, BitConverter.ToSingle(NodeRead(0x6123, 1), 0));
+            Assert.Equal(110f, BitConverter.ToSingle(NodeRead(0x6135, 1), 0));
             Assert.Equal("100.000", Ctl(setup, "tb_SetupAI_KennWPV_End").Text);
             Assert.Equal("110.000", Ctl(setup, "tb_SetupAI_UpperLimitPV").Text);
         }

@@ -555,14 +555,14 @@ namespace ASTAS2_DLL {
             sRdCmd.u8Data = new byte[4];
             sRdCmd.u16Idx       = u16Idx;
             sRdCmd.u8SubIdx     = u8SubIdx;
-            sRdCmd.u8LenCS      = CANOPEN_READ_UNKNOWN;
+            sRdCmd.u8LenCS      = Astas2DllCanClass.CANOPEN_READ_UNKOWN;
 
             i32Status = CommuNodeTransfer(u8NodeID, ref sRdCmd, SUB_CMD_ASTOV_OBJ1_RD, null, ref sRd);
 
             // Antwort 0x4F/0x4B/0x47/0x43 (bzw. 0x40) mit gleichem Idx und SubIdx
             if (i32Status == COMMU_NO_ERR)
             {
-                if ((sRd.u8LenCS & 0xF0) == CANOPEN_READ_UNKNOWN && sRd.u16Idx == u16Idx && sRd.u8SubIdx == u8SubIdx)
+                if ((sRd.u8LenCS & 0xF0) == Astas2DllCanClass.CANOPEN_READ_UNKOWN && sRd.u16Idx == u16Idx && sRd.u8SubIdx == u8SubIdx)
                 {
                     for (int i = 0; i < 4 && i < u8Data.Length; i++) u8Data[i] = sRd.u8Data[i];
                 }
@@ -691,7 +691,6 @@ namespace ASTAS2_DLL {
         public const int STRUC_DATA_CNT = 52;
         private byte[] m_u8StructRx = new byte[STRUC_DATA_CNT];
 
-        public const byte CANOPEN_READ_UNKNOWN = Astas2DllCanClass.CANOPEN_READ_UNKOWN;
         private const byte SDO_ABORT = 0x80;
 
         /* Fehlercode nach Port: 2x CAN, 3x seriell, 4x USB */

@@ -7,11 +7,13 @@ namespace SYMETEC
     /// </summary>
     public enum ASTAS2_VERSION_VALUES
     {
-        NORMAL = 0          // Kundenversion; 1 = Produktionsversion
+        NORMAL = 0,         // Kundenversion
+        PRODUCTION = 1      // Produktionsversion
     }
 
     /// <summary>
-    /// Version of the program, fixed here like Astas2DllVersInfoClass; getters only.
+    /// Version of the program, fixed here like Astas2DllVersInfoClass; getters only. The production
+    /// and the XKS270 version are chosen when building (AstasVersion in ASTAS2.csproj).
     /// </summary>
     public class AstasVersInfoClass
     {
@@ -34,8 +36,16 @@ namespace SYMETEC
             AstasZI = "";
             AstasDT = "14.12.2026";
 
+#if PRODUCTION
+            ASTAS2_VERSION = (int)ASTAS2_VERSION_VALUES.PRODUCTION;
+#else
             ASTAS2_VERSION = (int)ASTAS2_VERSION_VALUES.NORMAL;
+#endif
+#if XKS270
+            VERSION_XKS270 = true;
+#else
             VERSION_XKS270 = false;
+#endif
         }
     }
 }

@@ -430,9 +430,8 @@ namespace SYMETEC
 
                 timer_FWUpdate_Wait_Blink.Stop();      //  Stop Blink!
                 lbl_FWUpdate_Wait.Visible = false;
-                // fw_error is only set when the process fails to start. The batch exit code is
-                // never checked, and s_erg is always 0 after a start.
-                if (fw_error == 1) lbl_FWUpdate_Error.Visible = true;
+                // fw_error is set when the process fails to start; s_erg is the batch exit code.
+                if (fw_error == 1 || s_erg != 0) lbl_FWUpdate_Error.Visible = true;
                 else lbl_FWUpdate_OK.Visible = true;
 
                 System.IO.Directory.SetCurrentDirectory(fwBatchPath);   // back to default
@@ -467,6 +466,7 @@ namespace SYMETEC
             {
                 Application.DoEvents();
             }
+            erg = proc.ExitCode;
             return erg;
         }
 
@@ -576,9 +576,10 @@ namespace SYMETEC
             // Get Date..
             if (date[4] == 0x20)
                 date[4] = 0x30;
-            // The revision is built as yymmddhhmm from fixed byte positions: year from date[9..10],
-            // month from date[0..2] via MonthToMonth, day from date[4..5], and time from time[0..1]
-            // and time[3..4]. Example: "Mar  7 2023" at "09:41:00" gives 2303070941.
+            // The revision is built as ddmmhhmm from fixed byte positions: day from date[4..5],
+            // month from date[0..2] via MonthToMonth, and time from time[0..1] and time[3..4].
+            // Example: "Mar  7 2023" at "09:41:00" gives 07 03 09 41, so 7030941. The digit at
+            // positions 9..10 comes first, which matches the dd of the header comment.
             strDate = (date[9] - 0x30).ToString() + (date[10] - 0x30).ToString() + strMon + 
                                                    (date[4] - 0x30).ToString() + (date[5] - 0x30).ToString();
             uDay = MiscDLL.StringToDec(strDate);

@@ -500,7 +500,6 @@ namespace SYMETEC
             {
                 Astas2ShowCanLed(false);
             }
-            testToolStripMenuItem.Visible = _cGloVar.Supervisor;    // Test-Menü (XKS270) nur für Supervisor
             AstasEnableDisableIDChn();
             if (_cCommu.u32CommuPort == Astas2DllCommuClass.COMMUNICATIONPORT_CAN)
                 nupdn_AstasConnectNodeID.Value = _cCan.u8CanOpenNodeID;

@@ -124,12 +124,13 @@ namespace SYMETEC
                 pnl_SetupTPDO_WriteSaveTPDOConfig_Test.Visible = false;
             }
 
-            // The production version shows the protocol button too; otherwise only the supervisor.
+            // This overrides the protocol button setting from the supervisor branch: only the
+            // version decides in the end.
             if (_cVersInfo.ASTAS2_VERSION == 1)
             {
                 btn_Setup_Protocol.Visible = true;
             }
-            else if (!_cGloVar.Supervisor)
+            else
             {
                 btn_Setup_Protocol.Visible = false;
             }

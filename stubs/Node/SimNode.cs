@@ -81,7 +81,6 @@ namespace AstasSim
         }
 
         private readonly object sync = new object();
-        private readonly string dataFile;
         private ObjectDictionary defaults;   // as in the data file
         private ObjectDictionary saved;      // what a reset returns to ("save")
         private ObjectDictionary od;         // live values
@@ -97,7 +96,6 @@ namespace AstasSim
 
         public SimNode(string path)
         {
-            dataFile = path;
             defaults = ObjectDictionary.Load(path);
             saved = defaults.Clone();
             od = defaults.Clone();
@@ -113,11 +111,6 @@ namespace AstasSim
             if (File.Exists(p)) return p;
             return Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) ?? ".", DataFileName);
         }
-
-        public string DataFile => dataFile;
-        public byte NodeId { get { lock (sync) return nodeId; } }
-        public int BaudCode { get { lock (sync) return baudCode; } }
-        public byte NmtState { get { lock (sync) return nmtState; } }
 
         // ---- dictionary access for callers and tests -----------------------------------------
 
@@ -138,12 +131,13 @@ namespace AstasSim
             lock (sync) return WriteEntry(idx, sub, data, false);
         }
 
-        /// <summary>The node after a power cycle: the data file's values, node ID and bit rate.</summary>
+        /// <summary>The node after a power cycle: the values of the data file that FindDataFile names
+        /// now, node ID and bit rate.</summary>
         public void PowerOn()
         {
             lock (sync)
             {
-                defaults = ObjectDictionary.Load(dataFile);
+                defaults = ObjectDictionary.Load(FindDataFile());
                 saved = defaults.Clone();
                 od = defaults.Clone();
                 structs.Clear();
