@@ -54,6 +54,39 @@ namespace ASTAS2.Tests
         }
 
         [Fact]
+        public void DacCalibrationIsWrittenSavedAndKeptAfterANodeReset()
+        {
+            UseNode("node_ao.od");
+            Connect();
+            ToolStripMenuItem item = Field<ToolStripMenuItem>(frm, "dacKalibrierungToolStripMenuItem");
+            Assert.True(item.Available && item.Enabled);     // offered for a device with an output
+            Click(frm, "dacKalibrierungToolStripMenuItem_Click");
+            Form dac = Application.OpenForms["CalibDAC_Frm"];
+            Click(dac, "btn_CalibDACStart_Click");
+            Assert.Equal("OK", Field<Label>(dac, "lbl_CalibDACStart").Text);
+
+            // test output 10 % (mode 110), the value measured there; then 80 % (mode 180)
+            Click(dac, "btn_CalibDACNullOut_Click");
+            Assert.Equal(110, NodeRead(0x6312, 1)[0]);
+            Field<TextBox>(dac, "tb_CalibDACNullVal").Text = 3.98f.ToString();
+            Click(dac, "btn_CalibDACNull_Click");
+            Click(dac, "btn_CalibDACEndOut_Click");
+            Assert.Equal(180, NodeRead(0x6312, 1)[0]);
+            Field<TextBox>(dac, "tb_CalibDACEndVal").Text = 20.05f.ToString();
+            Click(dac, "btn_CalibDACEnd_Click");
+            Assert.Equal("OK", Field<Label>(dac, "lbl_CalibDACEndSaveStatus").Text);
+
+            // "Speichern?" answered Yes: saved; then the main window resets the node
+            using (Answer())
+                Click(dac, "btn_CalibDACSaveQuit_Click");
+            Assert.Null(Application.OpenForms["CalibDAC_Frm"]);
+            Click(frm, "resetNodeToolStripMenuItem_Click");
+            Assert.Equal(3.98f, BitConverter.ToSingle(NodeRead(0x2F2C, 1), 0));
+            Assert.Equal(20.05f, BitConverter.ToSingle(NodeRead(0x2F2D, 1), 0));
+            Assert.Equal(1, NodeRead(0x6312, 1)[0]);
+        }
+
+        [Fact]
         public void CanMonitorSdoWriteReachesTheNodeAndTheReplyIsListed()
         {
             Supervisor();

@@ -27,7 +27,7 @@ namespace ASTAS2.Tests
             Directory.SetCurrentDirectory(Path.Combine(Repo(), "stubs"));     // where the README starts it
             try
             {
-                Form fw = Open("fwupdateStripMenuItem_Click", "FWUpdate_Frm");
+                Form fw = Open("fwupdateStripMenuItem_Click", "FWUpdate_Frm", ASTAS2_DLL.Astas2DllCommuClass.COMMU_PORT_USB);     // offered over USB
                 using (Answer(Path.Combine(Repo(), "tests", "data", "fw_sim-amp2_v2.4.0.hex")))
                     Click(fw, "btn_FWUpdate_File_Load_Click");
                 Assert.Equal("V2.3.1 / Rev. 2301150000", Field<Label>(fw, "lbl_FWUpdate_NodeOld").Text);
