@@ -32,7 +32,7 @@ namespace ASTAS2.Tests
         public async Task ConnectRead()
         {
             string port = Path.Combine(Path.GetTempPath(), "ttyASTAS" + Process.GetCurrentProcess().Id);
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SerialNode.exe");
+            string exe = Path.Combine(Path.GetDirectoryName(GetType().Assembly.Location), "SerialNode.exe");
             Process sim = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" \"" + port + "\"")
             {
                 UseShellExecute = false,
