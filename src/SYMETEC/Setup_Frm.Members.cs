@@ -271,6 +271,23 @@ namespace SYMETEC
             File.WriteAllBytes(strFilePath, cMisc.ObjectToByteArray(_cNode.m_NodeData[_cCan.u8CanOpenNodeID]));
         }
 
+        /// <summary>
+        /// Nach einem Skalierungsfenster: liest die Werte vom Gerät zurück wie der Button
+        /// (Setup_Read_Click_Outside); ohne Gerät (Demo) zeigt es sie nur, ohne sie als
+        /// Benutzeränderung zu zählen.
+        /// </summary>
+        public void ShowScaling()
+        {
+            if (!_cGloVar.bDeviceDemoMode)
+                Setup_Read_Click_Outside(254);
+            else
+            {
+                bReadSetup = true;
+                _ShowSetupAll();
+                bReadSetup = false;
+            }
+        }
+
         #endregion
     }
 }

@@ -109,16 +109,7 @@ namespace SYMETEC
                     MessageBox.Show(Language.GetText("Setup_Frm.MB_SaveError.Text", ""), Language.GetText("MB_Error.Text", ""));
             }
 
-            // Setup liest die Werte vom Gerät zurück wie sein Button (Setup_Read_Click_Outside);
-            // ohne Gerät (Demo) zeigt es sie nur, ohne sie als Benutzeränderung zu zählen.
-            if (!_cGloVar.bDeviceDemoMode)
-                _Setup_Frm.Setup_Read_Click_Outside(254);
-            else
-            {
-                _Setup_Frm.bReadSetup = true;
-                _Setup_Frm._ShowSetupAll();
-                _Setup_Frm.bReadSetup = false;
-            }
+            _Setup_Frm.ShowScaling();
             Close();
         }
 
