@@ -654,6 +654,7 @@ namespace ASTAS2_DLL
             TPCANTimestamp CANTs = new TPCANTimestamp();
             uint u32Id;
             StringBuilder strError;
+            bool bSDOErrFrame = false;
 
             USBcanServer.tCanMsgStruct[] message_out = 
                 new USBcanServer.tCanMsgStruct[1];
@@ -727,9 +728,10 @@ namespace ASTAS2_DLL
                     // Must run after CANMsg is stored for this ID, because CanOpenCheckMessage
                     // reads the frame back from m_CANMsgData rather than taking it as a parameter.
                     CanOpenCheckMessage(u32Id);
+                    bSDOErrFrame = bSDOTxRxErr && bSDOTx && (u32Id > SDO_RD_ID_BASE) && (u32Id < SDO_WR_ID_BASE) && (CANMsg.DATA[0] == 0x80);
                 }
 
-                if (bSDOTxRxErr)
+                if (bSDOErrFrame)
                 {
                     bCanRx = false;
                 }
@@ -991,6 +993,10 @@ namespace ASTAS2_DLL
                     break;
             }
 
+            // Set before the send, so a reply that the reader decodes at once still counts.
+            bSDOTx = true;
+            bSDORx = false;
+            bSDORxTemp = false;
             // Sent without the generic wait, because the SDO reply is awaited separately below
             // with its own timeout.
             dwStatus = CanSendMessage(ref _CANMsg, CAN_SEND_NO_WAIT);
@@ -1002,9 +1008,6 @@ namespace ASTAS2_DLL
             }
             else
             {
-                bSDOTx = true;
-                bSDORx = false;
-                bSDORxTemp = false;
                 u32CANTxCnt++;
                 if (u8Type == (byte)CANOPEN_TYPE_SDO) 
                 {

@@ -18,10 +18,9 @@ namespace AstasSim
 
     /// <summary>
     /// The receive side of one adapter: frames from the node wait here until read. A reply is
-    /// readable only ReplyDelayMs after the request was written, as on a real bus: the DLL marks a
-    /// request as sent only after Write returns and drops replies that come before that. 5 ms
-    /// leaves room for the writing thread to be preempted; the DLL's reader sleeps 10 ms between
-    /// frames anyway, so a steady exchange is not slowed by it.
+    /// readable only ReplyDelayMs after the request was written, as on a real bus, where a node
+    /// takes a moment to answer; the DLL's reader sleeps 10 ms between frames anyway, so a steady
+    /// exchange is not slowed by it.
     /// </summary>
     public class SimCanPort
     {
