@@ -396,9 +396,10 @@ namespace ASTAS2_DLL {
                         }
                         else
                         {
-                            // A reply byte that does not match sets 22, but the loop keeps going.
-                            // Only a failed send breaks out early.
+                            // A reply byte that does not match sets 22 and ends the loop, as does
+                            // a failed send.
                             i32Status = 22;
+                            break;
                         }
                     }
                     else
@@ -1000,8 +1001,8 @@ namespace ASTAS2_DLL {
             {
                 try
                 {
-                    // The async connect is blocked on synchronously. Any exception is swallowed,
-                    // so error stays COMMU_NO_ERR.
+                    // The async connect is blocked on synchronously. Any exception is reported
+                    // as COMMU_ERR.
                     Task.Run(async () =>
                     {
                         await _cUsbHid.UsbHidDeviceConnect(_cUsbHid.UsbHidDeviceIdx);
@@ -1009,13 +1010,14 @@ namespace ASTAS2_DLL {
                 }
                 catch
                 {
+                    error = COMMU_ERR;
                 }
             }
 
             if (error == COMMU_NO_ERR)
             {
-                // Because USB failures never set error, the connected state comes from the device
-                // count instead.
+                // A USB connect can finish without error while no device is present, so the
+                // connected state also depends on the device count.
                 if (u32CommuPort == COMMU_PORT_USB && _cUsbHid.u32CntUsbHidDevices == 0) // USB只能插有设备才能成功
                     bCommuPortConnect = false;
                 else
