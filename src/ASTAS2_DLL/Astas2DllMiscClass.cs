@@ -226,9 +226,9 @@ namespace ASTAS2_DLL
 
             IntPtr ptr = Marshal.AllocHGlobal(len);
 
-            // The true argument calls DestroyStructure on memory that was just allocated and never
+            // The false argument skips DestroyStructure, since the memory was just allocated and never
             // filled.
-            Marshal.StructureToPtr(obj, ptr, true);
+            Marshal.StructureToPtr(obj, ptr, false);
 
             Marshal.Copy(ptr, bytearray, 0, len);
 
