@@ -415,7 +415,7 @@ namespace ASTAS2_DLL
 
 				// This is indexed by DO line subindex 1 to u8DO1Cnt. It must cover the largest
 				// slave-line index used in SetDIDOStruct, which is 40.
-				m_NodeData[u8NodeID].DOLinkObject1OutputLine = new UInt32[37];
+				m_NodeData[u8NodeID].DOLinkObject1OutputLine = new UInt32[41];
 
 				m_NodeData[u8NodeID].DOWrite8OutputLines = new byte[6];
 
