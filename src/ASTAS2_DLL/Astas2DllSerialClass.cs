@@ -286,7 +286,7 @@ namespace ASTAS2_DLL
                 while (_serialPort.BytesToRead != 0)
                 {
 
-                    count = _serialPort.Read(u8ReadData, 0, SERIAL_FRAME_CNT);
+                    count = SerialReadFrame(u8ReadData);
                     if (count != SERIAL_FRAME_CNT)
                     {
                         u8Err = 1;
@@ -299,7 +299,7 @@ namespace ASTAS2_DLL
                         {
                             try
                             {
-                                count = _serialPort.Read(u8ReadData, 0, SERIAL_FRAME_CNT);
+                                count = SerialReadFrame(u8ReadData);
                                 if (count != SERIAL_FRAME_CNT)
                                 {
                                     u8Err = 1;
@@ -362,6 +362,16 @@ namespace ASTAS2_DLL
                 iState = SERIAL_ERR;
             }
             return (iState);
+        }
+
+        private int SerialReadFrame(byte[] u8Buf)
+        {
+            int iCnt = 0;
+            while (iCnt < SERIAL_FRAME_CNT)
+            {
+                iCnt += _serialPort.Read(u8Buf, iCnt, SERIAL_FRAME_CNT - iCnt);
+            }
+            return (iCnt);
         }
         /// <summary>
         /// Stores the checksum into the caller's frame, sends 68 bytes and blocks until a reply or
