@@ -25,6 +25,7 @@ namespace ASTAS2_DLL
         private static int iReadTime;
         //
         private static bool bReadTimer = false;
+        private static int iReadGeneration = 0;
 
         public const int THREAD_NO_ERR = 0;
         public const int THREAD_ERR = 1;
@@ -97,6 +98,7 @@ namespace ASTAS2_DLL
             // Clearing the flag ends the polling loop after its current sleep; aborting Trd alone
             // would not stop it, because that loop runs on a pool task.
             bReadTimer = false;
+            Interlocked.Increment(ref iReadGeneration);
 
             if (TrdReadState == THREAD_STATE_RUN)
             {
@@ -119,6 +121,7 @@ namespace ASTAS2_DLL
             // Example: on a serial link the loop calls the handler and then sleeps 100 ms, so a
             // poll happens roughly every 100 ms plus the handler time.
             int readTimeRun = iReadTime;
+            int readGen = Volatile.Read(ref iReadGeneration);
 
             while (true)
             {
@@ -129,7 +132,7 @@ namespace ASTAS2_DLL
  
                 System.Threading.Thread.Sleep(readTimeRun);
 
-                if (!bReadTimer)
+                if (!bReadTimer || readGen != Volatile.Read(ref iReadGeneration))
                 {
                     break;
                 }
