@@ -11,6 +11,7 @@ namespace ASTAS2_DLL
         //
         static TimerCallback cbWaitTimer;
         static Timer WaitTimer;
+        private static readonly object WaitTimerLock = new object();
         public static int WaitTimerState;
         //
         public const int WAIT_TIMER_STOP = 0;
@@ -23,9 +24,15 @@ namespace ASTAS2_DLL
         ///////////////////////////////////////////////////////////////////////////////
         public void WaitStart(UInt16 u16Time)          //3000=3sec
         {
-            cbWaitTimer = new TimerCallback(ProcessWaitTimerEvent);
-            WaitTimer = new Timer(cbWaitTimer, null, u16Time, 1);
-            WaitTimerState = WAIT_TIMER_RUN;
+            lock (WaitTimerLock)
+            {
+                cbWaitTimer = new TimerCallback(ProcessWaitTimerEvent);
+                object[] holder = new object[1];
+                WaitTimer = new Timer(cbWaitTimer, holder, Timeout.Infinite, 1);
+                holder[0] = WaitTimer;
+                WaitTimerState = WAIT_TIMER_RUN;
+                WaitTimer.Change(u16Time, 1);
+            }
         }
         ///////////////////////////////////////////////////////////////////////////////
         public int WaitStatus()
@@ -38,6 +45,7 @@ namespace ASTAS2_DLL
             try
             {
                 WaitTimer.Change(-1, -1);
+                WaitTimerState = WAIT_TIMER_STOP;
             }
             catch (Exception ex)
             {
@@ -51,9 +59,16 @@ namespace ASTAS2_DLL
         {
             try
             {
-                WaitTimer.Change(-1, -1);
-                WaitTimer.Dispose();
-                WaitTimerState = WAIT_TIMER_STOP;
+                Timer t = (Timer)((object[])obj)[0];
+                lock (WaitTimerLock)
+                {
+                    if (t == WaitTimer)
+                    {
+                        WaitTimerState = WAIT_TIMER_STOP;
+                    }
+                }
+                t.Change(-1, -1);
+                t.Dispose();
             }
             catch (Exception ex)
             {
