@@ -318,6 +318,8 @@ namespace ASTAS2_DLL
 	
 	        // hid_idx is not used: every device and every registered factory is dropped, so
 	        // UsbHidInit must run again before any further transfer.
+	        foreach (IDevice dev in listUsbHidDevices)
+	            dev?.Dispose();
 	        listUsbHidDevices.Clear();
             listUsbHidDevices.TrimExcess();
 
@@ -504,6 +506,9 @@ namespace ASTAS2_DLL
 
             UsbHidSetSendArray(ref u8Array, ref usbHidData);
 
+            // Cleared before the write, so the wait below ends only on a bSDORx set by a reply to this frame.
+            bSDORx = false;
+
             try
             {
                 // The write is awaited for at most 1000 ms. On timeout Wait returns false without
@@ -524,8 +529,6 @@ namespace ASTAS2_DLL
             // gesetzt werden. 
             // Wenn SDOTx zu früh gelöscht wird, gibt es im UI Exception-Fehler!!
             bSDOTx = true;
-            // Cleared after the write, so the wait below ends only on a bSDORx set from here on.
-            bSDORx = false;
             bSDOTxRxErr = false;
 
             bUsbHidRxEmpty = false;

@@ -110,9 +110,8 @@ namespace Device.Net
 
     /// <summary>
     /// The simulated amplifier on USB. A write hands the 64-byte frame to the node; the next read
-    /// returns the node's reply, readable a few ms after the write (the DLL marks the request
-    /// as sent only after the write returns). With nothing pending a read waits up to 100 ms and
-    /// returns no bytes.
+    /// returns the node's reply, readable a few ms after the write, as a device takes a moment
+    /// to answer. With nothing pending a read waits up to 100 ms and returns no bytes.
     /// </summary>
     internal class SimUsbDevice : IDevice
     {
