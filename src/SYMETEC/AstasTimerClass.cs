@@ -32,14 +32,20 @@ namespace SYMETEC
         }
 
         /// <summary>
-        /// Fires once after u16Time ms (at most 65535); the 1 ms period only matters until the
-        /// first callback stops the timer.
+        /// Fires once after u16Time ms (at most 65535).
         /// </summary>
         public void WaitStart(UInt16 u16Time)
         {
-            cbWaitTimer = new TimerCallback(ProcessWaitTimerEvent);
-            WaitTimer = new System.Threading.Timer(cbWaitTimer, null, u16Time, 1);
-            WaitTimerState = AstasTimerClass.WAIT_TIMER_RUN;
+            lock (typeof(AstasTimerClass))
+            {
+                if (WaitTimer != null) WaitTimer.Dispose();
+                cbWaitTimer = new TimerCallback(ProcessWaitTimerEvent);
+                System.Threading.Timer[] holder = new System.Threading.Timer[1];
+                WaitTimer = new System.Threading.Timer(cbWaitTimer, holder, Timeout.Infinite, Timeout.Infinite);
+                holder[0] = WaitTimer;
+                WaitTimerState = AstasTimerClass.WAIT_TIMER_RUN;
+                WaitTimer.Change(u16Time, Timeout.Infinite);
+            }
         }
 
         public int WaitStatus()
@@ -62,10 +68,17 @@ namespace SYMETEC
         /// </summary>
         private void ProcessWaitTimerEvent(object obj)
         {
-            //stop and release
-            WaitTimer.Change(-1, -1);
-            WaitTimer.Dispose();
-            WaitTimerState = AstasTimerClass.WAIT_TIMER_STOP;
+            System.Threading.Timer t = ((System.Threading.Timer[])obj)[0];
+            lock (typeof(AstasTimerClass))
+            {
+                //stop and release
+                if (t == WaitTimer)
+                {
+                    WaitTimer.Change(-1, -1);
+                    WaitTimer.Dispose();
+                    WaitTimerState = AstasTimerClass.WAIT_TIMER_STOP;
+                }
+            }
         }
     }
 }
