@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using System.Globalization;
 using ASTAS2_DLL;
 
 namespace SYMETEC
@@ -142,7 +143,7 @@ namespace SYMETEC
 
             // If the parse fails, nothing is sent to the node and focus goes back to the input
             // field.
-            if (!float.TryParse(tb_CalibADCEndVal.Text, out FV))
+            if (!float.TryParse(tb_CalibADCEndVal.Text, NumberStyles.Float, CultureInfo.CurrentCulture, out FV))
             {
                 MessageBox.Show("Bitte einen Messwert für Last zuordnen!", "HINWEIS");
                 tb_CalibADCEndVal.Focus();
