@@ -116,7 +116,7 @@ namespace SYMETEC
             _cGloVar.bAstasCalibMode = false;
 
             // Sende Command CalibDACs
-            nRet = _cNode.NodeCalibDACSetMode(_cCan.u8CanOpenNodeID, _cCan.u8CanOpenNodeChn, 1);
+            nRet = _cNode.NodeCalibDACSetMode(_cCan.u8CanOpenNodeID, (byte)nupdn_CalibDAC_NodeChn.Value, 1);
             if (nRet != 0)
             {
                 lbl_CalibDAC_Wait.Visible = false;
@@ -271,7 +271,7 @@ namespace SYMETEC
             nOutVal = (byte)(nOutVal + 100);
 
             // Sende Command CalibDACNull
-            nRet = _cNode.NodeCalibDACSetMode(_cCan.u8CanOpenNodeID, _cCan.u8CanOpenNodeChn, nOutVal);
+            nRet = _cNode.NodeCalibDACSetMode(_cCan.u8CanOpenNodeID, (byte)nupdn_CalibDAC_NodeChn.Value, nOutVal);
             if (nRet == 0)
                 btn_CalibDACNull.Enabled = true;
             else
@@ -291,7 +291,7 @@ namespace SYMETEC
             nOutVal = (byte)(nOutVal + 100);
 
             // Sende Command CalibDACEnd
-            nRet = _cNode.NodeCalibDACSetMode(_cCan.u8CanOpenNodeID, _cCan.u8CanOpenNodeChn, nOutVal);
+            nRet = _cNode.NodeCalibDACSetMode(_cCan.u8CanOpenNodeID, (byte)nupdn_CalibDAC_NodeChn.Value, nOutVal);
             if (nRet == 0)
                 btn_CalibDACEnd.Enabled = true;
             else
@@ -306,11 +306,17 @@ namespace SYMETEC
             Int32 nRet = 0;
 
             // Takes the externally measured value at the zero point. Text that is not a number
-            // makes Convert.ToSingle throw, and nothing is sent.
-            float PV_IOut = Convert.ToSingle(tb_CalibDACNullVal.Text);
+            // is refused, and nothing is sent.
+            float PV_IOut;
+            if (!float.TryParse(tb_CalibDACNullVal.Text, out PV_IOut))
+            {
+                MessageBox.Show("Bitte einen Messwert für Last zuordnen!", "HINWEIS");
+                tb_CalibDACNullVal.Focus();
+                return;
+            }
 
             // Sende Command CalibDACNull
-            nRet = _cNode.NodeCalibDACNull(_cCan.u8CanOpenNodeID, _cCan.u8CanOpenNodeChn, PV_IOut);
+            nRet = _cNode.NodeCalibDACNull(_cCan.u8CanOpenNodeID, (byte)nupdn_CalibDAC_NodeChn.Value, PV_IOut);
             if (nRet != 0)
             {
                 lbl_CalibDACNullSaveStatus.ForeColor = Color.Red;
@@ -328,10 +334,16 @@ namespace SYMETEC
         {
             Int32 nRet = 0;
 
-            float PV_IOut = Convert.ToSingle(tb_CalibDACEndVal.Text);
+            float PV_IOut;
+            if (!float.TryParse(tb_CalibDACEndVal.Text, out PV_IOut))
+            {
+                MessageBox.Show("Bitte einen Messwert für Last zuordnen!", "HINWEIS");
+                tb_CalibDACEndVal.Focus();
+                return;
+            }
 
             // Sende Command CalibDACEnd
-            nRet = _cNode.NodeCalibDACEnd(_cCan.u8CanOpenNodeID, _cCan.u8CanOpenNodeChn, PV_IOut);
+            nRet = _cNode.NodeCalibDACEnd(_cCan.u8CanOpenNodeID, (byte)nupdn_CalibDAC_NodeChn.Value, PV_IOut);
             if (nRet != 0)
             {
                 lbl_CalibDACEndSaveStatus.ForeColor = Color.Red;
@@ -348,12 +360,10 @@ namespace SYMETEC
         private void btn_CalibDACRead_Click(object sender, EventArgs e)
         {
             byte nodeId = _cCan.u8CanOpenNodeID;
-            byte nodeChn = _cCan.u8CanOpenNodeChn;
+            byte nodeChn = (byte)nupdn_CalibDAC_NodeChn.Value;
 
             lbl_CalibDAC_Wait.Visible = true;
             this.Refresh();
-            // Indexing uses the CAN channel u8CanOpenNodeChn, while the channel selector writes
-            // u8AOutChn, so the shown channel can differ from the one that was selected.
             _cNode.NodeReadAOScalData((byte)nodeId);
 
             lbl_ScalDAC_PV1_Val.Text = _cNode.m_NodeData[nodeId].AOScaling1PV[nodeChn].ToString();
@@ -377,7 +387,7 @@ namespace SYMETEC
         private void timerDACVal_Tick(object sender, EventArgs e)
         {
             byte nodeId = _cCan.u8CanOpenNodeID;
-            byte nodeChn = _cCan.u8CanOpenNodeChn;
+            byte nodeChn = (byte)nupdn_CalibDAC_NodeChn.Value;
 
             // Shows the cached value only. This timer never reads from the node itself.
             lbl_AST32DAC_Val.Text = _cNode.m_NodeData[nodeId].AST_AO32DACVal[nodeChn].ToString();
