@@ -111,9 +111,9 @@ namespace SYMETEC
             float fCalValNull;
 
 
-            // Only emptiness is checked here. The text is then parsed with Convert.ToSingle under
+            // Empty or non-numeric text is rejected here. The text is then parsed with Convert.ToSingle under
             // the current culture, which is why the designer default is "0,0".
-            if (tb_CalibNullVal.Text.Length == 0)
+            if (tb_CalibNullVal.Text.Length == 0 || !float.TryParse(tb_CalibNullVal.Text, out fCalValNull))
             {
                 MessageBox.Show("Bitte einen Messwert für Last zuordnen!", "HINWEIS");
                 tb_CalibNullVal.Focus();
@@ -145,7 +145,7 @@ namespace SYMETEC
             float fCalValEnd = 0;
 
 
-            if (tb_CalibEndVal.Text.Length == 0)
+            if (tb_CalibEndVal.Text.Length == 0 || !float.TryParse(tb_CalibEndVal.Text, out fCalValEnd))
             {
                 MessageBox.Show("Bitte einen Messwert für Last zuordnen!", "HINWEIS");
                 tb_CalibEndVal.Focus();
@@ -216,7 +216,7 @@ namespace SYMETEC
             // process value of the selected channel.
             if (_cGloVar.Supervisor)
             {
-                if (tb_CalibMoveZeroVal.Text.Length == 0)
+                if (tb_CalibMoveZeroVal.Text.Length == 0 || !float.TryParse(tb_CalibMoveZeroVal.Text, out fCalValMoveZero))
                 {
                     MessageBox.Show("Bitte einen Messwert für Verschiebung zuordnen!", "HINWEIS");
                     tb_CalibMoveZeroVal.Focus();
