@@ -242,7 +242,15 @@ namespace SYMETEC
             }
             catch
             {
-                _CANMsg.ID = (uint)Convert.ToInt32(tb_DebugCanMsgTxID.Text, 16);
+                try
+                {
+                    _CANMsg.ID = (uint)Convert.ToInt32(tb_DebugCanMsgTxID.Text, 16);
+                }
+                catch
+                {
+                    lbl_DebugCanMsgStatus.Text = "ID ungültig";
+                    return;
+                }
             }
 
             try
@@ -675,8 +683,10 @@ namespace SYMETEC
         /// <example> - </example>
         private void DebugCAN_Frm_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // Stopping the timer here also covers closing through the window frame.
+            // Stopping the timers here also covers closing through the window frame.
             timerDebugCanMsg.Stop();
+            timerDebugCanSyncMsg.Stop();
+            cb_DebugCanOpenNodeSyncSend.Checked = false;
         }
 
         /// <summary>
