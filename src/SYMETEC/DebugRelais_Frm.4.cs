@@ -226,10 +226,12 @@ namespace SYMETEC
             // data.
             RelaisAIDIAODOInit();
 
+            //Lade die eingegebenen Zeiten zum Einlesen der Daten aus der GUI
+            if (!int.TryParse(tb_DebugRelaisReadTime.Text, out int readInterval) || readInterval <= 0)
+                return;
             btn_DebugRelaisReadStart.Enabled = false;
             btn_DebugRelaisReadStop.Enabled = true;
-            //Lade die eingegebenen Zeiten zum Einlesen der Daten aus der GUI
-            timerDebugRelaisRead.Interval = Convert.ToInt32(tb_DebugRelaisReadTime.Text, 10);
+            timerDebugRelaisRead.Interval = readInterval;
             //Starte die Timer
             timerDebugRelaisRead.Start();
         }
