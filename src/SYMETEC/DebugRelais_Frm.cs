@@ -10,7 +10,7 @@ namespace SYMETEC
     {
         /// <summary>
         /// These instances are passed in by the caller and shared with the rest of the program.
-        /// Dispose below leaves them alone.
+        /// Dispose below only detaches this form's handler from them and does not dispose them.
         /// </summary>
         public AstasGloVarClass _cGloVar;
         public Astas2DllCanClass _cCan;
@@ -367,6 +367,10 @@ namespace SYMETEC
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                _cNode._cAOCRE.AOSPChanged -= new AOSPChangeRunExtClass.AOSPChangeRunExt_Delegate(newAORun);
             }
             base.Dispose(disposing);
         }
