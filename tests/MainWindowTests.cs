@@ -35,11 +35,21 @@ namespace ASTAS2.Tests
             Assert.Equal(".", Shown("lbl_Value"));
         }
 
-        [Fact]
-        public void TaraAndZeroReachTheNodeAndNetFollows()
+        /// <summary>The second case reads the values as one struct, as for device 0xD1000000 over USB.</summary>
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void TaraAndZeroReachTheNodeAndNetFollows(bool structRead)
         {
+            if (structRead)
+            {
+                string od = Path.Combine(dir, "struct.od");
+                File.WriteAllText(od, File.ReadAllText(Path.Combine(Repo(), "stubs", "Node", "node.od")).Replace("0xBD344001", "0xD1000000").Replace("2301150000", "2604020000"));
+                UseNode(od);
+            }
             Supervisor();
-            Connect();
+            Connect(structRead ? Astas2DllCommuClass.COMMU_PORT_USB : Astas2DllCommuClass.COMMU_PORT_CAN);
+            Assert.Equal(structRead, frm._cNode.m_NodeData[frm._cCan.u8CanOpenNodeID].bMVSUseStruct);
             Click(frm, "btn_AstasTara_Click");
             Call(frm, "AstasNodeReadMeasVal");
             Assert.Equal("12.345 kg", Shown("lbl_TaraVal"));

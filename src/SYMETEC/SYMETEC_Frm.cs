@@ -1226,11 +1226,10 @@ namespace SYMETEC
                 _cNode.m_NodeData[u8NodeID].AITareZeroPV[u8NodeChn] = TmpMeasVal.fTarePV;
                 strDecString = misc.GetDecString(u8NodeID, u8NodeChn, _cNode.m_NodeData[u8NodeID].AIDecimalDigitsPV[u8NodeChn]);
                 _cNode.m_NodeData[u8NodeID].strMeasValTara[u8NodeChn] = _cNode.m_NodeData[u8NodeID].AITareZeroPV[u8NodeChn].ToString(strDecString);
-                // While a tare is active, the net value is taken from the tare field, not from
-                // fNetPV.
+                // The net value is taken from fNetPV, whether or not a tare is active.
                 if (_cNode.m_NodeData[u8NodeID].AITareZeroPV[u8NodeChn] != 0)
                 {
-                    _cNode.m_NodeData[u8NodeID].AINettowertPV[u8NodeChn] = TmpMeasVal.fTarePV;
+                    _cNode.m_NodeData[u8NodeID].AINettowertPV[u8NodeChn] = TmpMeasVal.fNetPV;
                     strDecString = misc.GetDecString(u8NodeID, u8NodeChn, _cNode.m_NodeData[u8NodeID].AIDecimalDigitsPV[u8NodeChn]);
                     _cNode.m_NodeData[u8NodeID].strMeasValNetto[u8NodeChn] = _cNode.m_NodeData[u8NodeID].AINettowertPV[u8NodeChn].ToString(strDecString);
                 }
