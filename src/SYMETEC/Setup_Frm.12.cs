@@ -151,9 +151,8 @@ namespace SYMETEC
             }
 
             // Sets the AI channel spinner's Maximum from the node's AI count before Value is set
-            // to 1; a count of 0 makes the Maximum 0, and setting Value to 1 then throws
-            // ArgumentOutOfRangeException.
-            nupdn_SetupAI_NodeChn.Maximum = _cNode.m_NodeData[_cCan.u8CanOpenNodeID].u8AICnt;
+            // to 1; a count of 0 still gets a Maximum of 1 so the spinner keeps a valid range.
+            nupdn_SetupAI_NodeChn.Maximum = Math.Max(1, (int)_cNode.m_NodeData[_cCan.u8CanOpenNodeID].u8AICnt);
             nupdn_SetupAI_NodeChn.Value = 1;
 
             // An AO count of 0 still gets a Maximum of 1 so the spinner keeps a valid range; its
