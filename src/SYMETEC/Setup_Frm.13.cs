@@ -343,7 +343,8 @@ namespace SYMETEC
         {
             byte AI_RUNTIME_CYCLES_IDX = _cCan.u8CanOpenNodeID;
             byte u8I = (byte)nupdn_SetupAI_NodeChn.Value;
-            if(tb_SetupAI_InputOffsetPV.Text.Length == 0)
+            double dOffset;
+            if(tb_SetupAI_InputOffsetPV.Text.Length == 0 || !double.TryParse(tb_SetupAI_InputOffsetPV.Text, out dOffset))
             {
                 while (MessageBox.Show(Language.GetText("Setup_Frm.MB_SetValue.Text", ""), Language.GetText("MB_Hint.Text", ""), MessageBoxButtons.OK) != DialogResult.OK);
                 tb_SetupAI_InputOffsetPV.Focus();
@@ -351,7 +352,7 @@ namespace SYMETEC
             else
             {
                 lbl_Setup_Wait.Visible = true;
-                _cNode.m_NodeData[AI_RUNTIME_CYCLES_IDX].AIInputOffsetPV[u8I] = (float)Convert.ToDouble(tb_SetupAI_InputOffsetPV.Text);
+                _cNode.m_NodeData[AI_RUNTIME_CYCLES_IDX].AIInputOffsetPV[u8I] = (float)dOffset;
                 SetInputOffsetPV();
                 lbl_Setup_Wait.Visible = false;
             }
@@ -420,7 +421,7 @@ namespace SYMETEC
         /// This handler clamps the constant by filter type. Types 1 and 2 allow 1 to 65535, and
         /// type 3 allows 1 to 32. Empty text becomes "1". Each write to Text fires this handler
         /// again, and the value that was written passes the checks, so the nesting ends.
-        /// Convert.ToUInt32 throws on text that is not a number or is negative.
+        /// Text that is not a number or is negative also becomes "1".
         /// </summary>
         private void tb_SetupAI_FilterConstant_TextChanged(object sender, System.EventArgs e)
         {
@@ -428,7 +429,8 @@ namespace SYMETEC
             {
                 if (tb_SetupAI_FilterConstant.TextLength != 0)
                 {
-                    if (Convert.ToUInt32(tb_SetupAI_FilterConstant.Text) < 1)
+                    uint u32Const;
+                    if (!uint.TryParse(tb_SetupAI_FilterConstant.Text, out u32Const) || u32Const < 1)
                     {
                         tb_SetupAI_FilterConstant.Text = "1";
                         tb_SetupAI_FilterConstant.Focus();
