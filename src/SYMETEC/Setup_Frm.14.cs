@@ -238,13 +238,14 @@ namespace SYMETEC
             // The NumericUpDown value is used directly as the channel index into AINominalPV, so
             // its range must stay inside that array's bounds.
             byte byNodeChn = (byte)nupdn_SetupAI_NodeChn.Value;
+            float fKennWPV = (float)Convert.ToDouble(tb_SetupAI_KennWPV.Text);
 
             _cGloVar.bNodeReadTimerRun = false;
             lbl_Setup_Wait.Visible = true;
             // The value is stored in the node data before WriteKennWNominal runs, so the write
             // takes the value from this array and not from the text box. Text that cannot be
-            // parsed throws here, while the read timer is already stopped.
-            _cNode.m_NodeData[byNodeId].AINominalPV[byNodeChn] = (float)Convert.ToDouble(tb_SetupAI_KennWPV.Text);
+            // parsed throws before the read timer is stopped.
+            _cNode.m_NodeData[byNodeId].AINominalPV[byNodeChn] = fKennWPV;
 
             WriteKennWNominal();
             // The full setup write comes after the nominal value write.
