@@ -210,12 +210,21 @@ namespace SYMETEC
         }
 
         /// <summary>
-        /// The link text is parsed as hexadecimal. Text that is empty or not hexadecimal makes
-        /// Convert.ToInt32 throw, because there is no catch.
+        /// The link text is parsed as hexadecimal. Text that is empty or not hexadecimal is
+        /// ignored until a valid value is entered.
         /// </summary>
         private void tb_SetupAO_LinkOutputPV_TextChanged(object sender, EventArgs e)
         {
-            ShowAOOutChan((uint)Convert.ToInt32(tb_SetupAO_LinkOutputPV.Text, 16));
+            uint chan;
+            try
+            {
+                chan = (uint)Convert.ToInt32(tb_SetupAO_LinkOutputPV.Text, 16);
+            }
+            catch (Exception)
+            {
+                return;
+            }
+            ShowAOOutChan(chan);
         }
 
         private void btn_SetupNode_ClearEE_Click(object sender, EventArgs e)
@@ -554,10 +563,12 @@ namespace SYMETEC
 
         private void tb_SetupLSR_Runtime_Cycl_TextChanged(object sender, EventArgs e)
         {
-            // Convert.ToInt32 throws on empty or non-numeric text, and this handler has no catch.
+            // Empty or non-numeric text is ignored until a number is entered.
             // Values below 1 are forced back to "1", which raises TextChanged again with a valid
             // value.
-            int val = Convert.ToInt32(tb_SetupLSR_Runtime_Cycl.Text);
+            int val;
+            if (!int.TryParse(tb_SetupLSR_Runtime_Cycl.Text, out val))
+                return;
             if (val < 1)
                 tb_SetupLSR_Runtime_Cycl.Text = "1";
             StartStopLSRRuntime();
