@@ -22,6 +22,7 @@ namespace ASTAS2.Tests
         [Fact]
         public void ReadChangeWriteReadBack()
         {
+            Supervisor();
             Setup_Frm setup = OpenSetup(Astas2DllCommuClass.COMMU_PORT_CAN);
             Assert.Equal("Test stand 1", Ctl(setup, "tb_SetupNode_UserDevName").Text);
             Assert.Equal(3, Field<NumericUpDown>(setup, "nupdn_SetupAI_DecimalDigitsPV").Value);
@@ -31,16 +32,19 @@ namespace ASTAS2.Tests
             Click(setup, "btn_SetupTab_WriteNodeAppl_Click");
             Field<NumericUpDown>(setup, "nupdn_SetupAI_DecimalDigitsPV").Value = 2;
             Ctl(setup, "tb_SetupAI_FilterConstant").Text = "16";
+            Field<ComboBox>(setup, "cb_SetupAI_FilterType").SelectedIndex = 4;     // 253, a supervisor's hardware filter
             Click(setup, "btn_SetupAI_Write_Click");
 
             // what the program holds is forgotten, so the values shown come from the node
             frm._cNode.m_NodeData[Id].strUserDeviceName = "";
             frm._cNode.m_NodeData[Id].AIDecimalDigitsPV[1] = 0;
             frm._cNode.m_NodeData[Id].AIFilterConstant[1] = 0;
+            frm._cNode.m_NodeData[Id].AIFilterType[1] = 0;
             Click(setup, "btn_Setup_Read_Click");
             Assert.Equal("Bench 12", Ctl(setup, "tb_SetupNode_UserDevName").Text);
             Assert.Equal(2, Field<NumericUpDown>(setup, "nupdn_SetupAI_DecimalDigitsPV").Value);
             Assert.Equal("16", Ctl(setup, "tb_SetupAI_FilterConstant").Text);
+            Assert.Equal(4, Field<ComboBox>(setup, "cb_SetupAI_FilterType").SelectedIndex);
         }
 
         [Fact]

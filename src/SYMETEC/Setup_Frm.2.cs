@@ -74,8 +74,8 @@ namespace SYMETEC
 					GetLimitsValues(0);
 		
 					// Combo positions 0 to 2 map directly to filter codes 0 to 2, and position 3
-					// maps to code 102. Positions 4 and 5 do not write AIFilterType, so the stored
-					// value stays as it was.
+					// maps to code 102. Positions 4 and 5 map to codes 253 and 254 for a
+					// supervisor; otherwise the stored value stays as it was.
 					switch (cb_SetupAI_FilterType.SelectedIndex)
 					{
 						case (0):
@@ -92,11 +92,11 @@ namespace SYMETEC
 						break;
 						case (4):
 							if (_cGloVar.Supervisor)
-								cb_SetupAI_FilterType.SelectedItem = 253;
+								_cNode.m_NodeData[u8Node].AIFilterType[u8Chn] = 253;
 						break;
 						case (5):
 							if (_cGloVar.Supervisor)
-								cb_SetupAI_FilterType.SelectedItem = 254;
+								_cNode.m_NodeData[u8Node].AIFilterType[u8Chn] = 254;
 						break;
 					}
 					_cNode.m_NodeData[u8Node].AIFilterConstant[u8Chn] = System.Convert.ToUInt16( tb_SetupAI_FilterConstant.Text);
@@ -488,6 +488,7 @@ namespace SYMETEC
 						Refresh();
 					}
 				}
+				_cGloVar.bNodeReadTimerRun = true;
 				lbl_Setup_Wait.Visible = false;
 			}
 		}
