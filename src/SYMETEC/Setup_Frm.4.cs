@@ -424,8 +424,10 @@ namespace SYMETEC
 
             switch (SensorType)
             {
-                // Only sensor type 71 updates the rate here. Types 40 and 50, which the Show
-                // method also lists, leave SampleRate as the caller passed it.
+                // Sensor types 40, 50 and 71 update the rate here, matching the types the Show
+                // method lists.
+                case 40:
+                case 50:
                 case 71:
                     if (u8ADCSingleCont == 12)
                     {
