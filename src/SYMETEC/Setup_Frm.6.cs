@@ -782,7 +782,7 @@ namespace SYMETEC
             byte NodeID = this._cCan.u8CanOpenNodeID;
             
             // Alle Sps auf Null setzen
-            for (SpIdx = 13; SpIdx < 16; SpIdx++)
+            for (SpIdx = 13; SpIdx < 17; SpIdx++)
             {
                 this._cNode.m_NodeData[NodeID].m_SPData[SpIdx - 1].u32SPTerms = 0;
                 this._cNode.m_NodeData[NodeID].m_SPData[SpIdx - 1].u32SPActions = 0;
