@@ -356,6 +356,7 @@ namespace SYMETEC
             for (i = 1; i < nAi + 1; i++)
             {
                 arrPDOData = Misc.StructureToByteArray(_cNode.m_NodeData[ni].m_LSRData[i - 1]);
+                nResult = (int)e_ERR.CAN_NO_ERROR;
 
                 // 2 DO Ansteuerung
                 if (arrLSRWriteMode[i - 1] == 1)
@@ -368,6 +369,9 @@ namespace SYMETEC
                 {
                     nResult = _cNode.NodeWriteStruct(ni, (int)e_OD.OD_LSR_SETUP, i, (int)e_Object_Offsets.OD_LSR_PARAM_RELAIS_MODE, ref arrPDOData, (int)LSR_SAVE_LENGTH.LSR_SAVE_LENGTH_0DO);
                 }
+
+                if (nResult != (int)e_ERR.CAN_NO_ERROR)
+                    MessageBox.Show(Language.GetText("Setup_Frm.MB_SaveError.Text", ""), Language.GetText("MB_Error.Text", ""));
 
                 // give node some time to process
                 if (arrLSRWriteMode[i - 1] == 1)
@@ -733,7 +737,9 @@ namespace SYMETEC
 
             if (tb != null)
             {
-                _cNode.m_NodeData[ni].m_LSRData[Ai - 1].fLim = (float)Convert.ToDouble(tb.Text);
+                double dLim;
+                if (double.TryParse(tb.Text, out dLim))
+                    _cNode.m_NodeData[ni].m_LSRData[Ai - 1].fLim = (float)dLim;
 
                 if (_cNode.m_NodeData[ni].m_LSRData[Ai - 1].fLim < 0) _cNode.m_NodeData[ni].m_LSRData[Ai - 1].fLim = 0;
             }
@@ -744,7 +750,9 @@ namespace SYMETEC
 
             if (tb_start != null)
             {
-                _cNode.m_NodeData[ni].m_LSRData[Ai - 1].fIni = (float)Convert.ToDouble(tb_start.Text);
+                double dIni;
+                if (double.TryParse(tb_start.Text, out dIni))
+                    _cNode.m_NodeData[ni].m_LSRData[Ai - 1].fIni = (float)dIni;
 
                 if (_cNode.m_NodeData[ni].m_LSRData[Ai - 1].fIni < 0) _cNode.m_NodeData[ni].m_LSRData[Ai - 1].fIni = 0;
             }
