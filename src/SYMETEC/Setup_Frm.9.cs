@@ -471,11 +471,13 @@ namespace SYMETEC {
         private void StartStopLSRRuntime() {
 
             // The text box holds seconds and the timer needs milliseconds, so 5 becomes 5000.
-            // Convert.ToInt32 throws on text that is not a number, and it does so before the
-            // checkbox is looked at.
-            int i = Convert.ToInt32(tb_SetupLSR_Runtime_Cycl.Text) * 1000;
+            // Text that is not a number counts as 0, and a cycle of 0 or less does not start the timer.
+            int i;
+            if (!int.TryParse(tb_SetupLSR_Runtime_Cycl.Text, out i)) i = 0;
+            i *= 1000;
 
             if (cbx_SetupLSR_Runtime_Cycl.Checked) {
+                if (i <= 0) return;
                 timer_ReadLSRVal_Cycl.Interval = i;
                 timer_ReadLSRVal_Cycl.Enabled = true;
                 pnl_SetupLSR_Runtime_Cycl.Visible = false;
