@@ -361,6 +361,7 @@ namespace SYMETEC
             {
                 bStartCnt = 9;
                 nCount = 0;
+                iTempCnt = iCntRelAI + 1;
                 for (; nCount < 2; nCount++)
                 {
                     if (IICntRelDO[nCount] > 0)
@@ -544,12 +545,12 @@ namespace SYMETEC
                     }
                 }
                 // The DO slots use the same mask blocks as ShowDOSP_: slot 1 uses 8..11 and slot 2
-                // uses 12..15. Here the offsets advance only inside the check for a non-empty
-                // slot.
+                // uses 12..15. Here too the offsets advance even when a slot is empty.
                 if (nCntRelDO > 0)
                 {
                     bStartCnt = 9;
                     nCount = 0;
+                    iTempCnt = iCntRelAI + 1;
                     for (; nCount < 2; nCount++)
                     {
                         if (IICntRelDO[nCount] > 0)
@@ -564,9 +565,9 @@ namespace SYMETEC
                                         _cNode.m_NodeData[bNode].m_SPData[SpIdx - 1].u32SPActions |= SP_REL_MSK[iTempCnt3 - 1];
                                 }
                             }
-                            bStartCnt += 4;
-                            iTempCnt += 4;
                         }
+                        bStartCnt += 4;
+                        iTempCnt += 4;
                     }
                 }
                 // The object index is set to 0x6130 on every save, whatever the record held
