@@ -16,7 +16,7 @@ namespace SYMETEC
         /// Expected range is 0 to 100. The bar keeps its default maximum of 100, so setting it
         /// higher throws.
         /// </summary>
-        private static byte bar_Val { get; set; }
+        private byte bar_Val { get; set; }
 
         public Wait_Frm()
         {
