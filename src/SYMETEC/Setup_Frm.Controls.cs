@@ -1,7 +1,7 @@
 namespace SYMETEC
 {
     // Steuerelemente, die InitializeComponent und InitializeComponentPart2 anlegen
-    // (Setup_Frm.Designer.cs, Setup_Frm.16.cs)
+    // (Setup_Frm.Designer.cs, Setup_Frm.Designer.NodePage.cs)
     public partial class Setup_Frm
     {
         private System.Windows.Forms.Button btn_SetupAI_Get;
