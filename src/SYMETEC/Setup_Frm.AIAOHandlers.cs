@@ -488,12 +488,12 @@ namespace SYMETEC
             if (!cbx_SetupAI_ChnActivated.Checked)
             {
                 // Unchecking turns the channel off by setting its sample rate and operating mode
-                // to 0. The combo box shows ERROR_CNT_AI as its index. This only happens if the
+                // to 0. The combo box shows index 10. This only happens if the
                 // rate was not already 0.
                 if (_cNode.m_NodeData[AI_RUNTIME_CYCLES_IDX].AIADCSampleRate[u8I] != 0)
                 {
                     _cNode.m_NodeData[AI_RUNTIME_CYCLES_IDX].AIADCSampleRate[u8I] = 0;
-                    cb_SetupAI_ADCSampleRate.SelectedIndex = ERROR_CNT_AI;
+                    cb_SetupAI_ADCSampleRate.SelectedIndex = 10;
                     tb_SetupAI_ADCSampleRate.Text = "0";
                     _cNode.m_NodeData[AI_RUNTIME_CYCLES_IDX].AIOperatingMode[u8I] = 0;
                     bMajorChange = true;

@@ -1089,17 +1089,13 @@ namespace SYMETEC
             EnableDisableDOSP_AllAI(cb_SetupDO_SP9_Type.SelectedIndex, 9);
         }
 
-        /// <summary>
-        /// SP10 and SP11 pass the constants ERROR_CNT_AI and ERROR_CNT_AO instead of their own
-        /// numbers, unlike the literal 1 to 9 and 12 used by the other switching points.
-        /// </summary>
         private void cb_SetupDO_SP10_Type_SelectedIndexChanged(object sender, EventArgs e)
         {
-            EnableDisableDOSP_AllAI(cb_SetupDO_SP10_Type.SelectedIndex, ERROR_CNT_AI);
+            EnableDisableDOSP_AllAI(cb_SetupDO_SP10_Type.SelectedIndex, 10);
         }
         private void cb_SetupDO_SP11_Type_SelectedIndexChanged(object sender, EventArgs e)
         {
-            EnableDisableDOSP_AllAI(cb_SetupDO_SP11_Type.SelectedIndex, ERROR_CNT_AO);
+            EnableDisableDOSP_AllAI(cb_SetupDO_SP11_Type.SelectedIndex, 11);
         }
 
         private void cb_SetupDO_SP12_Type_SelectedIndexChanged(object sender, EventArgs e)

@@ -322,15 +322,12 @@ namespace SYMETEC
         private void cb_SetupDO_SP10_AI1_SelectedIndexChanged(object sender, EventArgs e)
         {
             SetCBBackColor(sender);
-            // For switch point 10, the constant ERROR_CNT_AI is passed as the switch point number
-            // instead of a literal.
-            CheckAIMeDO(sender, ERROR_CNT_AI, 1);
+            CheckAIMeDO(sender, 10, 1);
         }
         private void cb_SetupDO_SP11_AI1_SelectedIndexChanged(object sender, EventArgs e)
         {
             SetCBBackColor(sender);
-            // For switch point 11, the constant ERROR_CNT_AO is passed as the switch point number.
-            CheckAIMeDO(sender, ERROR_CNT_AO, 1);
+            CheckAIMeDO(sender, 11, 1);
         }
 
         private void cb_SetupDO_SP12_AI1_SelectedIndexChanged(object sender, EventArgs e)
@@ -396,12 +393,12 @@ namespace SYMETEC
         private void cb_SetupDO_SP10_AI2_SelectedIndexChanged(object sender, EventArgs e)
         {
             SetCBBackColor(sender);
-            CheckAIMeDO(sender, ERROR_CNT_AI, 2);
+            CheckAIMeDO(sender, 10, 2);
         }
         private void cb_SetupDO_SP11_AI2_SelectedIndexChanged(object sender, EventArgs e)
         {
             SetCBBackColor(sender);
-            CheckAIMeDO(sender, ERROR_CNT_AO, 2);
+            CheckAIMeDO(sender, 11, 2);
         }
 
         private void cb_SetupDO_SP12_AI2_SelectedIndexChanged(object sender, EventArgs e)
@@ -467,12 +464,12 @@ namespace SYMETEC
         private void cb_SetupDO_SP10_AI3_SelectedIndexChanged(object sender, EventArgs e)
         {
             SetCBBackColor(sender);
-            CheckAIMeDO(sender, ERROR_CNT_AI, 3);
+            CheckAIMeDO(sender, 10, 3);
         }
         private void cb_SetupDO_SP11_AI3_SelectedIndexChanged(object sender, EventArgs e)
         {
             SetCBBackColor(sender);
-            CheckAIMeDO(sender, ERROR_CNT_AO, 3);
+            CheckAIMeDO(sender, 11, 3);
         }
 
         private void cb_SetupDO_SP12_AI3_SelectedIndexChanged(object sender, EventArgs e)
@@ -537,12 +534,12 @@ namespace SYMETEC
         private void cb_SetupDO_SP10_AI4_SelectedIndexChanged(object sender, EventArgs e)
         {
             SetCBBackColor(sender);
-            CheckAIMeDO(sender, ERROR_CNT_AI, 4);
+            CheckAIMeDO(sender, 10, 4);
         }
         private void cb_SetupDO_SP11_AI4_SelectedIndexChanged(object sender, EventArgs e)
         {
             SetCBBackColor(sender);
-            CheckAIMeDO(sender, ERROR_CNT_AO, 4);
+            CheckAIMeDO(sender, 11, 4);
         }
 
         private void cb_SetupDO_SP12_AI4_SelectedIndexChanged(object sender, EventArgs e)
@@ -607,12 +604,12 @@ namespace SYMETEC
         private void cb_SetupDO_SP10_AI5_SelectedIndexChanged(object sender, EventArgs e)
         {
             SetCBBackColor(sender);
-            CheckAIMeDO(sender, ERROR_CNT_AI, 5);
+            CheckAIMeDO(sender, 10, 5);
         }
         private void cb_SetupDO_SP11_AI5_SelectedIndexChanged(object sender, EventArgs e)
         {
             SetCBBackColor(sender);
-            CheckAIMeDO(sender, ERROR_CNT_AO, 5);
+            CheckAIMeDO(sender, 11, 5);
         }
 
         private void cb_SetupDO_SP12_AI5_SelectedIndexChanged(object sender, EventArgs e)
@@ -677,12 +674,12 @@ namespace SYMETEC
         private void cb_SetupDO_SP10_AI6_SelectedIndexChanged(object sender, EventArgs e)
         {
             SetCBBackColor(sender);
-            CheckAIMeDO(sender, ERROR_CNT_AI, 6);
+            CheckAIMeDO(sender, 10, 6);
         }
         private void cb_SetupDO_SP11_AI6_SelectedIndexChanged(object sender, EventArgs e)
         {
             SetCBBackColor(sender);
-            CheckAIMeDO(sender, ERROR_CNT_AO, 6);
+            CheckAIMeDO(sender, 11, 6);
         }
 
         private void cb_SetupDO_SP12_AI6_SelectedIndexChanged(object sender, EventArgs e)
@@ -747,12 +744,12 @@ namespace SYMETEC
         private void cb_SetupDO_SP10_AI7_SelectedIndexChanged(object sender, EventArgs e)
         {
             SetCBBackColor(sender);
-            CheckAIMeDO(sender, ERROR_CNT_AI, 7);
+            CheckAIMeDO(sender, 10, 7);
         }
         private void cb_SetupDO_SP11_AI7_SelectedIndexChanged(object sender, EventArgs e)
         {
             SetCBBackColor(sender);
-            CheckAIMeDO(sender, ERROR_CNT_AO, 7);
+            CheckAIMeDO(sender, 11, 7);
         }
 
         private void cb_SetupDO_SP12_AI7_SelectedIndexChanged(object sender, EventArgs e)
@@ -817,12 +814,12 @@ namespace SYMETEC
         private void cb_SetupDO_SP10_AI8_SelectedIndexChanged(object sender, EventArgs e)
         {
             SetCBBackColor(sender);
-            CheckAIMeDO(sender, ERROR_CNT_AI, 8);
+            CheckAIMeDO(sender, 10, 8);
         }
         private void cb_SetupDO_SP11_AI8_SelectedIndexChanged(object sender, EventArgs e)
         {
             SetCBBackColor(sender);
-            CheckAIMeDO(sender, ERROR_CNT_AO, 8);
+            CheckAIMeDO(sender, 11, 8);
         }
 
         private void cb_SetupDO_SP12_AI8_SelectedIndexChanged(object sender, EventArgs e)

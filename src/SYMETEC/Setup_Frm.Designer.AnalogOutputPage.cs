@@ -41,7 +41,7 @@ namespace SYMETEC
             lbl_SetupAO_AI8_lbl.AutoSize = true;
             lbl_SetupAO_AI8_lbl.Location = new Point(7, 5);
             lbl_SetupAO_AI8_lbl.Name = "lbl_SetupAO_AI8_lbl";
-            lbl_SetupAO_AI8_lbl.Size = new Size(26, ERROR_CNT_DO);
+            lbl_SetupAO_AI8_lbl.Size = new Size(26, 13);
             lbl_SetupAO_AI8_lbl.TabIndex = 1;
             lbl_SetupAO_AI8_lbl.Text = "Ch8";
             // pnl_SetupAO_AI7
@@ -99,7 +99,7 @@ namespace SYMETEC
             lbl_SetupAO_AI7_lbl.AutoSize = true;
             lbl_SetupAO_AI7_lbl.Location = new Point(7, 5);
             lbl_SetupAO_AI7_lbl.Name = "lbl_SetupAO_AI7_lbl";
-            lbl_SetupAO_AI7_lbl.Size = new Size(26, ERROR_CNT_DO);
+            lbl_SetupAO_AI7_lbl.Size = new Size(26, 13);
             lbl_SetupAO_AI7_lbl.TabIndex = 1;
             lbl_SetupAO_AI7_lbl.Text = "Ch7";
             // pnl_SetupAO_AI6
@@ -157,7 +157,7 @@ namespace SYMETEC
             lbl_SetupAO_AI6_lbl.AutoSize = true;
             lbl_SetupAO_AI6_lbl.Location = new Point(7, 5);
             lbl_SetupAO_AI6_lbl.Name = "lbl_SetupAO_AI6_lbl";
-            lbl_SetupAO_AI6_lbl.Size = new Size(26, ERROR_CNT_DO);
+            lbl_SetupAO_AI6_lbl.Size = new Size(26, 13);
             lbl_SetupAO_AI6_lbl.TabIndex = 1;
             lbl_SetupAO_AI6_lbl.Text = "Ch6";
             // pnl_SetupAO_AI5
@@ -215,7 +215,7 @@ namespace SYMETEC
             lbl_SetupAO_AI5_lbl.AutoSize = true;
             lbl_SetupAO_AI5_lbl.Location = new Point(7, 5);
             lbl_SetupAO_AI5_lbl.Name = "lbl_SetupAO_AI5_lbl";
-            lbl_SetupAO_AI5_lbl.Size = new Size(26, ERROR_CNT_DO);
+            lbl_SetupAO_AI5_lbl.Size = new Size(26, 13);
             lbl_SetupAO_AI5_lbl.TabIndex = 1;
             lbl_SetupAO_AI5_lbl.Text = "Ch5";
             // pnl_SetupAO_AI4
@@ -273,7 +273,7 @@ namespace SYMETEC
             lbl_SetupAO_AI4_lbl.AutoSize = true;
             lbl_SetupAO_AI4_lbl.Location = new Point(7, 5);
             lbl_SetupAO_AI4_lbl.Name = "lbl_SetupAO_AI4_lbl";
-            lbl_SetupAO_AI4_lbl.Size = new Size(26, ERROR_CNT_DO);
+            lbl_SetupAO_AI4_lbl.Size = new Size(26, 13);
             lbl_SetupAO_AI4_lbl.TabIndex = 1;
             lbl_SetupAO_AI4_lbl.Text = "Ch4";
             // pnl_SetupAO_AI3
@@ -332,7 +332,7 @@ namespace SYMETEC
             lbl_SetupAO_AI3_lbl.AutoSize = true;
             lbl_SetupAO_AI3_lbl.Location = new Point(7, 5);
             lbl_SetupAO_AI3_lbl.Name = "lbl_SetupAO_AI3_lbl";
-            lbl_SetupAO_AI3_lbl.Size = new Size(26, ERROR_CNT_DO);
+            lbl_SetupAO_AI3_lbl.Size = new Size(26, 13);
             lbl_SetupAO_AI3_lbl.TabIndex = 1;
             lbl_SetupAO_AI3_lbl.Text = "Ch3";
             // pnl_SetupAO_AI2
@@ -390,14 +390,14 @@ namespace SYMETEC
             lbl_SetupAO_AI2_lbl.AutoSize = true;
             lbl_SetupAO_AI2_lbl.Location = new Point(7, 5);
             lbl_SetupAO_AI2_lbl.Name = "lbl_SetupAO_AI2_lbl";
-            lbl_SetupAO_AI2_lbl.Size = new Size(26, ERROR_CNT_DO);
+            lbl_SetupAO_AI2_lbl.Size = new Size(26, 13);
             lbl_SetupAO_AI2_lbl.TabIndex = 1;
             lbl_SetupAO_AI2_lbl.Text = "Ch2";
             // lbl_SetupAO_AI_lbl
             lbl_SetupAO_AI_lbl.AutoSize = true;
             lbl_SetupAO_AI_lbl.Location = new Point(67, 17);
             lbl_SetupAO_AI_lbl.Name = "lbl_SetupAO_AI_lbl";
-            lbl_SetupAO_AI_lbl.Size = new Size(64, ERROR_CNT_DO);
+            lbl_SetupAO_AI_lbl.Size = new Size(64, 13);
             lbl_SetupAO_AI_lbl.TabIndex = 254;
             lbl_SetupAO_AI_lbl.Text = "AnalogInput";
             // pnl_SetupAO_AI1
@@ -455,40 +455,40 @@ namespace SYMETEC
             lbl_SetupAO_AI1_lbl.AutoSize = true;
             lbl_SetupAO_AI1_lbl.Location = new Point(7, 5);
             lbl_SetupAO_AI1_lbl.Name = "lbl_SetupAO_AI1_lbl";
-            lbl_SetupAO_AI1_lbl.Size = new Size(26, ERROR_CNT_DO);
+            lbl_SetupAO_AI1_lbl.Size = new Size(26, 13);
             lbl_SetupAO_AI1_lbl.TabIndex = 1;
             lbl_SetupAO_AI1_lbl.Text = "Ch1";
             // lbl_SetupAO_AO4_lbl
             lbl_SetupAO_AO4_lbl.AutoSize = true;
             lbl_SetupAO_AO4_lbl.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
-            lbl_SetupAO_AO4_lbl.Location = new Point(ERROR_CNT_AO, 159);
+            lbl_SetupAO_AO4_lbl.Location = new Point(11, 159);
             lbl_SetupAO_AO4_lbl.Name = "lbl_SetupAO_AO4_lbl";
-            lbl_SetupAO_AO4_lbl.Size = new Size(34, ERROR_CNT_DO);
+            lbl_SetupAO_AO4_lbl.Size = new Size(34, 13);
             lbl_SetupAO_AO4_lbl.TabIndex = 14;
             lbl_SetupAO_AO4_lbl.Text = "Out4";
             // lbl_SetupAO_AO3_lbl
             lbl_SetupAO_AO3_lbl.AutoSize = true;
             lbl_SetupAO_AO3_lbl.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
-            lbl_SetupAO_AO3_lbl.Location = new Point(ERROR_CNT_AO, 132);
+            lbl_SetupAO_AO3_lbl.Location = new Point(11, 132);
             lbl_SetupAO_AO3_lbl.Name = "lbl_SetupAO_AO3_lbl";
-            lbl_SetupAO_AO3_lbl.Size = new Size(34, ERROR_CNT_DO);
-            lbl_SetupAO_AO3_lbl.TabIndex = ERROR_CNT_DO;
+            lbl_SetupAO_AO3_lbl.Size = new Size(34, 13);
+            lbl_SetupAO_AO3_lbl.TabIndex = 13;
             lbl_SetupAO_AO3_lbl.Text = "Out3";
             // lbl_SetupAO_AO2_lbl
             lbl_SetupAO_AO2_lbl.AutoSize = true;
             lbl_SetupAO_AO2_lbl.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
-            lbl_SetupAO_AO2_lbl.Location = new Point(ERROR_CNT_AO, 105);
+            lbl_SetupAO_AO2_lbl.Location = new Point(11, 105);
             lbl_SetupAO_AO2_lbl.Name = "lbl_SetupAO_AO2_lbl";
-            lbl_SetupAO_AO2_lbl.Size = new Size(34, ERROR_CNT_DO);
+            lbl_SetupAO_AO2_lbl.Size = new Size(34, 13);
             lbl_SetupAO_AO2_lbl.TabIndex = 12;
             lbl_SetupAO_AO2_lbl.Text = "Out2";
             // lbl_SetupAO_AO1_lbl
             lbl_SetupAO_AO1_lbl.AutoSize = true;
             lbl_SetupAO_AO1_lbl.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
-            lbl_SetupAO_AO1_lbl.Location = new Point(ERROR_CNT_AO, 78);
+            lbl_SetupAO_AO1_lbl.Location = new Point(11, 78);
             lbl_SetupAO_AO1_lbl.Name = "lbl_SetupAO_AO1_lbl";
-            lbl_SetupAO_AO1_lbl.Size = new Size(34, ERROR_CNT_DO);
-            lbl_SetupAO_AO1_lbl.TabIndex = ERROR_CNT_AO;
+            lbl_SetupAO_AO1_lbl.Size = new Size(34, 13);
+            lbl_SetupAO_AO1_lbl.TabIndex = 11;
             lbl_SetupAO_AO1_lbl.Text = "Out1";
             // gb_SetupAO_2
             gb_SetupAO_2.Controls.Add(tb_SetupAO_AIChn);
@@ -533,9 +533,9 @@ namespace SYMETEC
             // lbl_SetupAO_AdjustScalValues
             lbl_SetupAO_AdjustScalValues.AutoSize = true;
             lbl_SetupAO_AdjustScalValues.ForeColor = Color.Red;
-            lbl_SetupAO_AdjustScalValues.Location = new Point(ERROR_CNT_AO, 114);
+            lbl_SetupAO_AdjustScalValues.Location = new Point(11, 114);
             lbl_SetupAO_AdjustScalValues.Name = "lbl_SetupAO_AdjustScalValues";
-            lbl_SetupAO_AdjustScalValues.Size = new Size(193, ERROR_CNT_DO);
+            lbl_SetupAO_AdjustScalValues.Size = new Size(193, 13);
             lbl_SetupAO_AdjustScalValues.TabIndex = 115;
             lbl_SetupAO_AdjustScalValues.Text = "Wenn nötig, bitte Skalierung anpassen!";
             lbl_SetupAO_AdjustScalValues.Visible = false;
@@ -544,14 +544,14 @@ namespace SYMETEC
             lbl_SetupAO_Scaling2FV_ME.AutoSize = true;
             lbl_SetupAO_Scaling2FV_ME.Location = new Point(200, 92);
             lbl_SetupAO_Scaling2FV_ME.Name = "lbl_SetupAO_Scaling2FV_ME";
-            lbl_SetupAO_Scaling2FV_ME.Size = new Size(16, ERROR_CNT_DO);
+            lbl_SetupAO_Scaling2FV_ME.Size = new Size(16, 13);
             lbl_SetupAO_Scaling2FV_ME.TabIndex = 25;
             lbl_SetupAO_Scaling2FV_ME.Text = "[.]";
             // lbl_SetupAO_Scaling1FV_ME
             lbl_SetupAO_Scaling1FV_ME.AutoSize = true;
             lbl_SetupAO_Scaling1FV_ME.Location = new Point(200, 35);
             lbl_SetupAO_Scaling1FV_ME.Name = "lbl_SetupAO_Scaling1FV_ME";
-            lbl_SetupAO_Scaling1FV_ME.Size = new Size(16, ERROR_CNT_DO);
+            lbl_SetupAO_Scaling1FV_ME.Size = new Size(16, 13);
             lbl_SetupAO_Scaling1FV_ME.TabIndex = 24;
             lbl_SetupAO_Scaling1FV_ME.Text = "[.]";
             // lbl_SetupAO_ChangeScalValues
@@ -559,7 +559,7 @@ namespace SYMETEC
             lbl_SetupAO_ChangeScalValues.ForeColor = Color.Red;
             lbl_SetupAO_ChangeScalValues.Location = new Point(110, 114);
             lbl_SetupAO_ChangeScalValues.Name = "lbl_SetupAO_ChangeScalValues";
-            lbl_SetupAO_ChangeScalValues.Size = new Size(93, ERROR_CNT_DO);
+            lbl_SetupAO_ChangeScalValues.Size = new Size(93, 13);
             lbl_SetupAO_ChangeScalValues.TabIndex = 26;
             lbl_SetupAO_ChangeScalValues.Text = "Bitte Wert ändern!";
             lbl_SetupAO_ChangeScalValues.Visible = false;
@@ -567,14 +567,14 @@ namespace SYMETEC
             lbl_SetupAO_Scaling2PV_ME.AutoSize = true;
             lbl_SetupAO_Scaling2PV_ME.Location = new Point(200, 66);
             lbl_SetupAO_Scaling2PV_ME.Name = "lbl_SetupAO_Scaling2PV_ME";
-            lbl_SetupAO_Scaling2PV_ME.Size = new Size(16, ERROR_CNT_DO);
+            lbl_SetupAO_Scaling2PV_ME.Size = new Size(16, 13);
             lbl_SetupAO_Scaling2PV_ME.TabIndex = 23;
             lbl_SetupAO_Scaling2PV_ME.Text = "[.]";
             // lbl_SetupAO_Scaling1PV_ME
             lbl_SetupAO_Scaling1PV_ME.AutoSize = true;
             lbl_SetupAO_Scaling1PV_ME.Location = new Point(200, 9);
             lbl_SetupAO_Scaling1PV_ME.Name = "lbl_SetupAO_Scaling1PV_ME";
-            lbl_SetupAO_Scaling1PV_ME.Size = new Size(16, ERROR_CNT_DO);
+            lbl_SetupAO_Scaling1PV_ME.Size = new Size(16, 13);
             lbl_SetupAO_Scaling1PV_ME.TabIndex = 22;
             lbl_SetupAO_Scaling1PV_ME.Text = "[.]";
             // lbl_SetupAO_SetScalValues
@@ -582,7 +582,7 @@ namespace SYMETEC
             lbl_SetupAO_SetScalValues.ForeColor = Color.Red;
             lbl_SetupAO_SetScalValues.Location = new Point(110, 114);
             lbl_SetupAO_SetScalValues.Name = "lbl_SetupAO_SetScalValues";
-            lbl_SetupAO_SetScalValues.Size = new Size(104, ERROR_CNT_DO);
+            lbl_SetupAO_SetScalValues.Size = new Size(104, 13);
             lbl_SetupAO_SetScalValues.TabIndex = 114;
             lbl_SetupAO_SetScalValues.Text = "Bitte Wert eingeben!";
             lbl_SetupAO_SetScalValues.Visible = false;
@@ -616,37 +616,37 @@ namespace SYMETEC
             tb_SetupAO_Scaling1PV.TextChanged += new EventHandler(tb_SetupAO_Scaling1PV_TextChanged);
             // lbl_SetupAO_Scaling2FV
             lbl_SetupAO_Scaling2FV.AutoSize = true;
-            lbl_SetupAO_Scaling2FV.Location = new Point(ERROR_CNT_AI, 92);
+            lbl_SetupAO_Scaling2FV.Location = new Point(10, 92);
             lbl_SetupAO_Scaling2FV.Name = "lbl_SetupAO_Scaling2FV";
-            lbl_SetupAO_Scaling2FV.Size = new Size(61, ERROR_CNT_DO);
+            lbl_SetupAO_Scaling2FV.Size = new Size(61, 13);
             lbl_SetupAO_Scaling2FV.TabIndex = 5;
             lbl_SetupAO_Scaling2FV.Text = "Scaling2FV";
             // lbl_SetupAO_Scaling2PV
             lbl_SetupAO_Scaling2PV.AutoSize = true;
-            lbl_SetupAO_Scaling2PV.Location = new Point(ERROR_CNT_AI, 66);
+            lbl_SetupAO_Scaling2PV.Location = new Point(10, 66);
             lbl_SetupAO_Scaling2PV.Name = "lbl_SetupAO_Scaling2PV";
-            lbl_SetupAO_Scaling2PV.Size = new Size(62, ERROR_CNT_DO);
+            lbl_SetupAO_Scaling2PV.Size = new Size(62, 13);
             lbl_SetupAO_Scaling2PV.TabIndex = 4;
             lbl_SetupAO_Scaling2PV.Text = "Scaling2PV";
             // lbl_SetupAO_Scaling1FV
             lbl_SetupAO_Scaling1FV.AutoSize = true;
-            lbl_SetupAO_Scaling1FV.Location = new Point(ERROR_CNT_AI, 35);
+            lbl_SetupAO_Scaling1FV.Location = new Point(10, 35);
             lbl_SetupAO_Scaling1FV.Name = "lbl_SetupAO_Scaling1FV";
-            lbl_SetupAO_Scaling1FV.Size = new Size(61, ERROR_CNT_DO);
+            lbl_SetupAO_Scaling1FV.Size = new Size(61, 13);
             lbl_SetupAO_Scaling1FV.TabIndex = 3;
             lbl_SetupAO_Scaling1FV.Text = "Scaling1FV";
             // lbl_SetupAO_Scaling1PV
             lbl_SetupAO_Scaling1PV.AutoSize = true;
-            lbl_SetupAO_Scaling1PV.Location = new Point(ERROR_CNT_AO, 9);
+            lbl_SetupAO_Scaling1PV.Location = new Point(11, 9);
             lbl_SetupAO_Scaling1PV.Name = "lbl_SetupAO_Scaling1PV";
-            lbl_SetupAO_Scaling1PV.Size = new Size(62, ERROR_CNT_DO);
+            lbl_SetupAO_Scaling1PV.Size = new Size(62, 13);
             lbl_SetupAO_Scaling1PV.TabIndex = 1;
             lbl_SetupAO_Scaling1PV.Text = "Scaling1PV";
             // lbl_SetupAO_AIChn
             lbl_SetupAO_AIChn.AutoSize = true;
             lbl_SetupAO_AIChn.Location = new Point(18, 21);
             lbl_SetupAO_AIChn.Name = "lbl_SetupAO_AIChn";
-            lbl_SetupAO_AIChn.Size = new Size(47, ERROR_CNT_DO);
+            lbl_SetupAO_AIChn.Size = new Size(47, 13);
             lbl_SetupAO_AIChn.TabIndex = 112;
             lbl_SetupAO_AIChn.Text = "AI-Kanal";
             // cb_SetupAO_OutputType
@@ -669,14 +669,14 @@ namespace SYMETEC
             lbl_SetupAO_OutputType.AutoSize = true;
             lbl_SetupAO_OutputType.Location = new Point(18, 89);
             lbl_SetupAO_OutputType.Name = "lbl_SetupAO_OutputType";
-            lbl_SetupAO_OutputType.Size = new Size(63, ERROR_CNT_DO);
+            lbl_SetupAO_OutputType.Size = new Size(63, 13);
             lbl_SetupAO_OutputType.TabIndex = 2;
             lbl_SetupAO_OutputType.Text = "OutputType";
             // lbl_SetupAO_LinkOutputPV
             lbl_SetupAO_LinkOutputPV.AutoSize = true;
             lbl_SetupAO_LinkOutputPV.Location = new Point(18, 48);
             lbl_SetupAO_LinkOutputPV.Name = "lbl_SetupAO_LinkOutputPV";
-            lbl_SetupAO_LinkOutputPV.Size = new Size(73, ERROR_CNT_DO);
+            lbl_SetupAO_LinkOutputPV.Size = new Size(73, 13);
             lbl_SetupAO_LinkOutputPV.TabIndex = 0;
             lbl_SetupAO_LinkOutputPV.Text = "LinkOutputPV";
             // btn_SetupAO_Write
@@ -719,7 +719,7 @@ namespace SYMETEC
             lbl_SetupAO_OperatingMode.AutoSize = true;
             lbl_SetupAO_OperatingMode.Location = new Point(2, 17);
             lbl_SetupAO_OperatingMode.Name = "lbl_SetupAO_OperatingMode";
-            lbl_SetupAO_OperatingMode.Size = new Size(80, ERROR_CNT_DO);
+            lbl_SetupAO_OperatingMode.Size = new Size(80, 13);
             lbl_SetupAO_OperatingMode.TabIndex = 6;
             lbl_SetupAO_OperatingMode.Text = "OperatingMode";
             // tb_SetupAO_OperatingMode
@@ -749,7 +749,7 @@ namespace SYMETEC
             lbl_SetupAO_ConnID.AutoSize = true;
             lbl_SetupAO_ConnID.Location = new Point(12, 44);
             lbl_SetupAO_ConnID.Name = "lbl_SetupAO_ConnID";
-            lbl_SetupAO_ConnID.Size = new Size(58, ERROR_CNT_DO);
+            lbl_SetupAO_ConnID.Size = new Size(58, 13);
             lbl_SetupAO_ConnID.TabIndex = 8;
             lbl_SetupAO_ConnID.Text = "AOConnID";
             // lbl_SetupAO_ChnStatus
@@ -757,7 +757,7 @@ namespace SYMETEC
             lbl_SetupAO_ChnStatus.ForeColor = Color.Red;
             lbl_SetupAO_ChnStatus.Location = new Point(133, 21);
             lbl_SetupAO_ChnStatus.Name = "lbl_SetupAO_ChnStatus";
-            lbl_SetupAO_ChnStatus.Size = new Size(ERROR_CNT_AI, ERROR_CNT_DO);
+            lbl_SetupAO_ChnStatus.Size = new Size(10, 13);
             lbl_SetupAO_ChnStatus.TabIndex = 23;
             lbl_SetupAO_ChnStatus.Text = ".";
             lbl_SetupAO_ChnStatus.Visible = false;
@@ -781,9 +781,9 @@ namespace SYMETEC
             // lbl_SetupAO_AOChn
             lbl_SetupAO_AOChn.AutoSize = true;
             lbl_SetupAO_AOChn.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
-            lbl_SetupAO_AOChn.Location = new Point(ERROR_CNT_DO, 21);
+            lbl_SetupAO_AOChn.Location = new Point(13, 21);
             lbl_SetupAO_AOChn.Name = "lbl_SetupAO_AOChn";
-            lbl_SetupAO_AOChn.Size = new Size(45, ERROR_CNT_DO);
+            lbl_SetupAO_AOChn.Size = new Size(45, 13);
             lbl_SetupAO_AOChn.TabIndex = 17;
             lbl_SetupAO_AOChn.Text = "Output";
             // tp_SetupTabDI

@@ -21,7 +21,7 @@ namespace SYMETEC
             this.lbl_SetupAI_Scaling2PV.AutoSize = true;
             this.lbl_SetupAI_Scaling2PV.Location = new System.Drawing.Point(379, 124);
             this.lbl_SetupAI_Scaling2PV.Name = "lbl_SetupAI_Scaling2PV";
-            this.lbl_SetupAI_Scaling2PV.Size = new System.Drawing.Size(62, ERROR_CNT_DO);
+            this.lbl_SetupAI_Scaling2PV.Size = new System.Drawing.Size(62, 13);
             this.lbl_SetupAI_Scaling2PV.TabIndex = 107;
             this.lbl_SetupAI_Scaling2PV.Text = "Scaling2PV";
             this.lbl_SetupAI_Scaling2PV.Visible = false;
@@ -31,7 +31,7 @@ namespace SYMETEC
             this.lbl_SetupAI_Scaling2FV.AutoSize = true;
             this.lbl_SetupAI_Scaling2FV.Location = new System.Drawing.Point(379, 98);
             this.lbl_SetupAI_Scaling2FV.Name = "lbl_SetupAI_Scaling2FV";
-            this.lbl_SetupAI_Scaling2FV.Size = new System.Drawing.Size(61, ERROR_CNT_DO);
+            this.lbl_SetupAI_Scaling2FV.Size = new System.Drawing.Size(61, 13);
             this.lbl_SetupAI_Scaling2FV.TabIndex = 105;
             this.lbl_SetupAI_Scaling2FV.Text = "Scaling2FV";
             // 
@@ -40,7 +40,7 @@ namespace SYMETEC
             this.lbl_SetupAI_Scaling1FV.AutoSize = true;
             this.lbl_SetupAI_Scaling1FV.Location = new System.Drawing.Point(379, 41);
             this.lbl_SetupAI_Scaling1FV.Name = "lbl_SetupAI_Scaling1FV";
-            this.lbl_SetupAI_Scaling1FV.Size = new System.Drawing.Size(61, ERROR_CNT_DO);
+            this.lbl_SetupAI_Scaling1FV.Size = new System.Drawing.Size(61, 13);
             this.lbl_SetupAI_Scaling1FV.TabIndex = 104;
             this.lbl_SetupAI_Scaling1FV.Text = "Scaling1FV";
             // 
@@ -49,7 +49,7 @@ namespace SYMETEC
             this.lbl_SetupAI_SpanEndPV_.AutoSize = true;
             this.lbl_SetupAI_SpanEndPV_.Location = new System.Drawing.Point(277, 41);
             this.lbl_SetupAI_SpanEndPV_.Name = "lbl_SetupAI_SpanEndPV_";
-            this.lbl_SetupAI_SpanEndPV_.Size = new System.Drawing.Size(ERROR_CNT_AI, ERROR_CNT_DO);
+            this.lbl_SetupAI_SpanEndPV_.Size = new System.Drawing.Size(10, 13);
             this.lbl_SetupAI_SpanEndPV_.TabIndex = 49;
             this.lbl_SetupAI_SpanEndPV_.Text = ".";
             // 
@@ -58,7 +58,7 @@ namespace SYMETEC
             this.lbl_SetupAI_SpanStartPV_.AutoSize = true;
             this.lbl_SetupAI_SpanStartPV_.Location = new System.Drawing.Point(277, 69);
             this.lbl_SetupAI_SpanStartPV_.Name = "lbl_SetupAI_SpanStartPV_";
-            this.lbl_SetupAI_SpanStartPV_.Size = new System.Drawing.Size(ERROR_CNT_AI, ERROR_CNT_DO);
+            this.lbl_SetupAI_SpanStartPV_.Size = new System.Drawing.Size(10, 13);
             this.lbl_SetupAI_SpanStartPV_.TabIndex = 48;
             this.lbl_SetupAI_SpanStartPV_.Text = ".";
             // 
@@ -67,7 +67,7 @@ namespace SYMETEC
             this.lbl_SetupAI_UpperLimitPV_.AutoSize = true;
             this.lbl_SetupAI_UpperLimitPV_.Location = new System.Drawing.Point(277, 100);
             this.lbl_SetupAI_UpperLimitPV_.Name = "lbl_SetupAI_UpperLimitPV_";
-            this.lbl_SetupAI_UpperLimitPV_.Size = new System.Drawing.Size(ERROR_CNT_AI, ERROR_CNT_DO);
+            this.lbl_SetupAI_UpperLimitPV_.Size = new System.Drawing.Size(10, 13);
             this.lbl_SetupAI_UpperLimitPV_.TabIndex = 47;
             this.lbl_SetupAI_UpperLimitPV_.Text = ".";
             // 
@@ -76,7 +76,7 @@ namespace SYMETEC
             this.lbl_SetupAI_LowerLimitPV_.AutoSize = true;
             this.lbl_SetupAI_LowerLimitPV_.Location = new System.Drawing.Point(277, 126);
             this.lbl_SetupAI_LowerLimitPV_.Name = "lbl_SetupAI_LowerLimitPV_";
-            this.lbl_SetupAI_LowerLimitPV_.Size = new System.Drawing.Size(ERROR_CNT_AI, ERROR_CNT_DO);
+            this.lbl_SetupAI_LowerLimitPV_.Size = new System.Drawing.Size(10, 13);
             this.lbl_SetupAI_LowerLimitPV_.TabIndex = 46;
             this.lbl_SetupAI_LowerLimitPV_.Text = ".";
             // 
@@ -85,7 +85,7 @@ namespace SYMETEC
             this.lbl_SetupAI_SpanEndPV_Proz.AutoSize = true;
             this.lbl_SetupAI_SpanEndPV_Proz.Location = new System.Drawing.Point(251, 41);
             this.lbl_SetupAI_SpanEndPV_Proz.Name = "lbl_SetupAI_SpanEndPV_Proz";
-            this.lbl_SetupAI_SpanEndPV_Proz.Size = new System.Drawing.Size(15, ERROR_CNT_DO);
+            this.lbl_SetupAI_SpanEndPV_Proz.Size = new System.Drawing.Size(15, 13);
             this.lbl_SetupAI_SpanEndPV_Proz.TabIndex = 45;
             this.lbl_SetupAI_SpanEndPV_Proz.Text = "%";
             // 
@@ -94,7 +94,7 @@ namespace SYMETEC
             this.lbl_SetupAI_SpanStartPV_Proz.AutoSize = true;
             this.lbl_SetupAI_SpanStartPV_Proz.Location = new System.Drawing.Point(251, 69);
             this.lbl_SetupAI_SpanStartPV_Proz.Name = "lbl_SetupAI_SpanStartPV_Proz";
-            this.lbl_SetupAI_SpanStartPV_Proz.Size = new System.Drawing.Size(15, ERROR_CNT_DO);
+            this.lbl_SetupAI_SpanStartPV_Proz.Size = new System.Drawing.Size(15, 13);
             this.lbl_SetupAI_SpanStartPV_Proz.TabIndex = 44;
             this.lbl_SetupAI_SpanStartPV_Proz.Text = "%";
             // 
@@ -103,7 +103,7 @@ namespace SYMETEC
             this.lbl_SetupAI_UpperLimitPV_Proz.AutoSize = true;
             this.lbl_SetupAI_UpperLimitPV_Proz.Location = new System.Drawing.Point(251, 100);
             this.lbl_SetupAI_UpperLimitPV_Proz.Name = "lbl_SetupAI_UpperLimitPV_Proz";
-            this.lbl_SetupAI_UpperLimitPV_Proz.Size = new System.Drawing.Size(15, ERROR_CNT_DO);
+            this.lbl_SetupAI_UpperLimitPV_Proz.Size = new System.Drawing.Size(15, 13);
             this.lbl_SetupAI_UpperLimitPV_Proz.TabIndex = 43;
             this.lbl_SetupAI_UpperLimitPV_Proz.Text = "%";
             // 
@@ -112,7 +112,7 @@ namespace SYMETEC
             this.lbl_SetupAI_LowerLimitPV_Proz.AutoSize = true;
             this.lbl_SetupAI_LowerLimitPV_Proz.Location = new System.Drawing.Point(251, 126);
             this.lbl_SetupAI_LowerLimitPV_Proz.Name = "lbl_SetupAI_LowerLimitPV_Proz";
-            this.lbl_SetupAI_LowerLimitPV_Proz.Size = new System.Drawing.Size(15, ERROR_CNT_DO);
+            this.lbl_SetupAI_LowerLimitPV_Proz.Size = new System.Drawing.Size(15, 13);
             this.lbl_SetupAI_LowerLimitPV_Proz.TabIndex = 42;
             this.lbl_SetupAI_LowerLimitPV_Proz.Text = "%";
             // 
@@ -146,7 +146,7 @@ namespace SYMETEC
             this.lbl_SetupAI_NominalPV_ME.AutoSize = true;
             this.lbl_SetupAI_NominalPV_ME.Location = new System.Drawing.Point(96, 72);
             this.lbl_SetupAI_NominalPV_ME.Name = "lbl_SetupAI_NominalPV_ME";
-            this.lbl_SetupAI_NominalPV_ME.Size = new System.Drawing.Size(16, ERROR_CNT_DO);
+            this.lbl_SetupAI_NominalPV_ME.Size = new System.Drawing.Size(16, 13);
             this.lbl_SetupAI_NominalPV_ME.TabIndex = 22;
             this.lbl_SetupAI_NominalPV_ME.Text = "[.]";
             // 
@@ -155,7 +155,7 @@ namespace SYMETEC
             this.lbl_SetupAI_NominalFV_ME.AutoSize = true;
             this.lbl_SetupAI_NominalFV_ME.Location = new System.Drawing.Point(96, 31);
             this.lbl_SetupAI_NominalFV_ME.Name = "lbl_SetupAI_NominalFV_ME";
-            this.lbl_SetupAI_NominalFV_ME.Size = new System.Drawing.Size(16, ERROR_CNT_DO);
+            this.lbl_SetupAI_NominalFV_ME.Size = new System.Drawing.Size(16, 13);
             this.lbl_SetupAI_NominalFV_ME.TabIndex = 19;
             this.lbl_SetupAI_NominalFV_ME.Text = "[.]";
             // 
@@ -180,8 +180,8 @@ namespace SYMETEC
             this.lbl_SetupAI_NominalPV.AutoSize = true;
             this.lbl_SetupAI_NominalPV.Location = new System.Drawing.Point(6, 53);
             this.lbl_SetupAI_NominalPV.Name = "lbl_SetupAI_NominalPV";
-            this.lbl_SetupAI_NominalPV.Size = new System.Drawing.Size(86, ERROR_CNT_DO);
-            this.lbl_SetupAI_NominalPV.TabIndex = ERROR_CNT_AI;
+            this.lbl_SetupAI_NominalPV.Size = new System.Drawing.Size(86, 13);
+            this.lbl_SetupAI_NominalPV.TabIndex = 10;
             this.lbl_SetupAI_NominalPV.Text = "NominalValuePV";
             // 
             // lbl_SetupAI_NominalFV
@@ -189,7 +189,7 @@ namespace SYMETEC
             this.lbl_SetupAI_NominalFV.AutoSize = true;
             this.lbl_SetupAI_NominalFV.Location = new System.Drawing.Point(6, 12);
             this.lbl_SetupAI_NominalFV.Name = "lbl_SetupAI_NominalFV";
-            this.lbl_SetupAI_NominalFV.Size = new System.Drawing.Size(85, ERROR_CNT_DO);
+            this.lbl_SetupAI_NominalFV.Size = new System.Drawing.Size(85, 13);
             this.lbl_SetupAI_NominalFV.TabIndex = 9;
             this.lbl_SetupAI_NominalFV.Text = "NominalValueFV";
             // 
@@ -205,10 +205,10 @@ namespace SYMETEC
             // 
             // btn_Setup_Read
             // 
-            this.btn_Setup_Read.Location = new System.Drawing.Point(ERROR_CNT_DO, 604);
+            this.btn_Setup_Read.Location = new System.Drawing.Point(13, 604);
             this.btn_Setup_Read.Name = "btn_Setup_Read";
             this.btn_Setup_Read.Size = new System.Drawing.Size(136, 23);
-            this.btn_Setup_Read.TabIndex = ERROR_CNT_AI;
+            this.btn_Setup_Read.TabIndex = 10;
             this.btn_Setup_Read.Text = "Setup von Gerät lesen";
             this.btn_Setup_Read.UseVisualStyleBackColor = true;
             this.btn_Setup_Read.Visible = false;
@@ -242,7 +242,7 @@ namespace SYMETEC
             // 
             this.btn_Setup_ResetNode.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btn_Setup_ResetNode.ForeColor = System.Drawing.Color.Red;
-            this.btn_Setup_ResetNode.Location = new System.Drawing.Point(ERROR_CNT_DO, 644);
+            this.btn_Setup_ResetNode.Location = new System.Drawing.Point(13, 644);
             this.btn_Setup_ResetNode.Name = "btn_Setup_ResetNode";
             this.btn_Setup_ResetNode.Size = new System.Drawing.Size(136, 37);
             this.btn_Setup_ResetNode.TabIndex = 20;
@@ -256,7 +256,7 @@ namespace SYMETEC
             this.btn_Setup_Protocol.Location = new System.Drawing.Point(466, 604);
             this.btn_Setup_Protocol.Name = "btn_Setup_Protocol";
             this.btn_Setup_Protocol.Size = new System.Drawing.Size(121, 23);
-            this.btn_Setup_Protocol.TabIndex = ERROR_CNT_AO;
+            this.btn_Setup_Protocol.TabIndex = 11;
             this.btn_Setup_Protocol.Text = "Protokoll";
             this.btn_Setup_Protocol.UseVisualStyleBackColor = true;
             this.btn_Setup_Protocol.Visible = false;

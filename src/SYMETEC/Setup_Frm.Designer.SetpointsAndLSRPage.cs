@@ -140,7 +140,7 @@ this.tb_SetupDO_SP2_Hyst.TextChanged += new System.EventHandler(this.tb_SetupDO_
             this.lbl_SetupDO_SP4_lbl.Location = new System.Drawing.Point(7, 191);
             this.lbl_SetupDO_SP4_lbl.Name = "lbl_SetupDO_SP4_lbl";
             this.lbl_SetupDO_SP4_lbl.Size = new System.Drawing.Size(30, 13);
-            this.lbl_SetupDO_SP4_lbl.TabIndex = ERROR_CNT_AI;
+            this.lbl_SetupDO_SP4_lbl.TabIndex = 10;
             this.lbl_SetupDO_SP4_lbl.Text = "SP4";
             // 
             // lbl_SetupDO_SP3_lbl
@@ -832,7 +832,7 @@ this.tb_SetupDO_SP2_Hyst.TextChanged += new System.EventHandler(this.tb_SetupDO_
             this.gb_SetupLSR_Runtime.Location = new System.Drawing.Point(474, 26);
             this.gb_SetupLSR_Runtime.Name = "gb_SetupLSR_Runtime";
             this.gb_SetupLSR_Runtime.Size = new System.Drawing.Size(461, 437);
-            this.gb_SetupLSR_Runtime.TabIndex = ERROR_CNT_AO;
+            this.gb_SetupLSR_Runtime.TabIndex = 11;
             this.gb_SetupLSR_Runtime.TabStop = false;
             this.gb_SetupLSR_Runtime.Text = "LKZ - Laufzeit";
             // 
@@ -921,7 +921,7 @@ this.tb_SetupDO_SP2_Hyst.TextChanged += new System.EventHandler(this.tb_SetupDO_
             this.lbl_SetupLSR_AI8_Runtime_CntEE_Val.AutoSize = true;
             this.lbl_SetupLSR_AI8_Runtime_CntEE_Val.Location = new System.Drawing.Point(321, 8);
             this.lbl_SetupLSR_AI8_Runtime_CntEE_Val.Name = "lbl_SetupLSR_AI8_Runtime_CntEE_Val";
-            this.lbl_SetupLSR_AI8_Runtime_CntEE_Val.Size = new System.Drawing.Size(ERROR_CNT_AI, 13);
+            this.lbl_SetupLSR_AI8_Runtime_CntEE_Val.Size = new System.Drawing.Size(10, 13);
             this.lbl_SetupLSR_AI8_Runtime_CntEE_Val.TabIndex = 31;
             this.lbl_SetupLSR_AI8_Runtime_CntEE_Val.Text = ".";
             // 
@@ -930,7 +930,7 @@ this.tb_SetupDO_SP2_Hyst.TextChanged += new System.EventHandler(this.tb_SetupDO_
             this.lbl_SetupLSR_AI8_Runtime_RunV_Val.AutoSize = true;
             this.lbl_SetupLSR_AI8_Runtime_RunV_Val.Location = new System.Drawing.Point(230, 8);
             this.lbl_SetupLSR_AI8_Runtime_RunV_Val.Name = "lbl_SetupLSR_AI8_Runtime_RunV_Val";
-            this.lbl_SetupLSR_AI8_Runtime_RunV_Val.Size = new System.Drawing.Size(ERROR_CNT_AI, 13);
+            this.lbl_SetupLSR_AI8_Runtime_RunV_Val.Size = new System.Drawing.Size(10, 13);
             this.lbl_SetupLSR_AI8_Runtime_RunV_Val.TabIndex = 17;
             this.lbl_SetupLSR_AI8_Runtime_RunV_Val.Text = ".";
             // 
@@ -939,8 +939,8 @@ this.tb_SetupDO_SP2_Hyst.TextChanged += new System.EventHandler(this.tb_SetupDO_
             this.lbl_SetupLSR_AI8_Runtime_RunS_Val.AutoSize = true;
             this.lbl_SetupLSR_AI8_Runtime_RunS_Val.Location = new System.Drawing.Point(150, 8);
             this.lbl_SetupLSR_AI8_Runtime_RunS_Val.Name = "lbl_SetupLSR_AI8_Runtime_RunS_Val";
-            this.lbl_SetupLSR_AI8_Runtime_RunS_Val.Size = new System.Drawing.Size(ERROR_CNT_AI, 13);
-            this.lbl_SetupLSR_AI8_Runtime_RunS_Val.TabIndex = ERROR_CNT_AI;
+            this.lbl_SetupLSR_AI8_Runtime_RunS_Val.Size = new System.Drawing.Size(10, 13);
+            this.lbl_SetupLSR_AI8_Runtime_RunS_Val.TabIndex = 10;
             this.lbl_SetupLSR_AI8_Runtime_RunS_Val.Text = ".";
             // 
             // lbl_SetupLSR_AI8_Runtime_Mode
@@ -948,7 +948,7 @@ this.tb_SetupDO_SP2_Hyst.TextChanged += new System.EventHandler(this.tb_SetupDO_
             this.lbl_SetupLSR_AI8_Runtime_Mode.AutoSize = true;
             this.lbl_SetupLSR_AI8_Runtime_Mode.Location = new System.Drawing.Point(91, 8);
             this.lbl_SetupLSR_AI8_Runtime_Mode.Name = "lbl_SetupLSR_AI8_Runtime_Mode";
-            this.lbl_SetupLSR_AI8_Runtime_Mode.Size = new System.Drawing.Size(ERROR_CNT_AI, 13);
+            this.lbl_SetupLSR_AI8_Runtime_Mode.Size = new System.Drawing.Size(10, 13);
             this.lbl_SetupLSR_AI8_Runtime_Mode.TabIndex = 8;
             this.lbl_SetupLSR_AI8_Runtime_Mode.Text = ".";
             // 
@@ -980,7 +980,7 @@ this.tb_SetupDO_SP2_Hyst.TextChanged += new System.EventHandler(this.tb_SetupDO_
             this.lbl_SetupLSR_AI7_Runtime_CntEE_Val.AutoSize = true;
             this.lbl_SetupLSR_AI7_Runtime_CntEE_Val.Location = new System.Drawing.Point(321, 8);
             this.lbl_SetupLSR_AI7_Runtime_CntEE_Val.Name = "lbl_SetupLSR_AI7_Runtime_CntEE_Val";
-            this.lbl_SetupLSR_AI7_Runtime_CntEE_Val.Size = new System.Drawing.Size(ERROR_CNT_AI, 13);
+            this.lbl_SetupLSR_AI7_Runtime_CntEE_Val.Size = new System.Drawing.Size(10, 13);
             this.lbl_SetupLSR_AI7_Runtime_CntEE_Val.TabIndex = 31;
             this.lbl_SetupLSR_AI7_Runtime_CntEE_Val.Text = ".";
             // 
@@ -989,7 +989,7 @@ this.tb_SetupDO_SP2_Hyst.TextChanged += new System.EventHandler(this.tb_SetupDO_
             this.lbl_SetupLSR_AI7_Runtime_RunV_Val.AutoSize = true;
             this.lbl_SetupLSR_AI7_Runtime_RunV_Val.Location = new System.Drawing.Point(230, 8);
             this.lbl_SetupLSR_AI7_Runtime_RunV_Val.Name = "lbl_SetupLSR_AI7_Runtime_RunV_Val";
-            this.lbl_SetupLSR_AI7_Runtime_RunV_Val.Size = new System.Drawing.Size(ERROR_CNT_AI, 13);
+            this.lbl_SetupLSR_AI7_Runtime_RunV_Val.Size = new System.Drawing.Size(10, 13);
             this.lbl_SetupLSR_AI7_Runtime_RunV_Val.TabIndex = 17;
             this.lbl_SetupLSR_AI7_Runtime_RunV_Val.Text = ".";
             // 
@@ -1007,8 +1007,8 @@ this.tb_SetupDO_SP2_Hyst.TextChanged += new System.EventHandler(this.tb_SetupDO_
             this.lbl_SetupLSR_AI7_Runtime_RunS_Val.AutoSize = true;
             this.lbl_SetupLSR_AI7_Runtime_RunS_Val.Location = new System.Drawing.Point(150, 8);
             this.lbl_SetupLSR_AI7_Runtime_RunS_Val.Name = "lbl_SetupLSR_AI7_Runtime_RunS_Val";
-            this.lbl_SetupLSR_AI7_Runtime_RunS_Val.Size = new System.Drawing.Size(ERROR_CNT_AI, 13);
-            this.lbl_SetupLSR_AI7_Runtime_RunS_Val.TabIndex = ERROR_CNT_AI;
+            this.lbl_SetupLSR_AI7_Runtime_RunS_Val.Size = new System.Drawing.Size(10, 13);
+            this.lbl_SetupLSR_AI7_Runtime_RunS_Val.TabIndex = 10;
             this.lbl_SetupLSR_AI7_Runtime_RunS_Val.Text = ".";
             // 
             // lbl_SetupLSR_AI7_Runtime_Mode
@@ -1016,7 +1016,7 @@ this.tb_SetupDO_SP2_Hyst.TextChanged += new System.EventHandler(this.tb_SetupDO_
             this.lbl_SetupLSR_AI7_Runtime_Mode.AutoSize = true;
             this.lbl_SetupLSR_AI7_Runtime_Mode.Location = new System.Drawing.Point(91, 8);
             this.lbl_SetupLSR_AI7_Runtime_Mode.Name = "lbl_SetupLSR_AI7_Runtime_Mode";
-            this.lbl_SetupLSR_AI7_Runtime_Mode.Size = new System.Drawing.Size(ERROR_CNT_AI, 13);
+            this.lbl_SetupLSR_AI7_Runtime_Mode.Size = new System.Drawing.Size(10, 13);
             this.lbl_SetupLSR_AI7_Runtime_Mode.TabIndex = 8;
             this.lbl_SetupLSR_AI7_Runtime_Mode.Text = ".";
             // 
@@ -1048,7 +1048,7 @@ this.tb_SetupDO_SP2_Hyst.TextChanged += new System.EventHandler(this.tb_SetupDO_
             this.lbl_SetupLSR_AI6_Runtime_CntEE_Val.AutoSize = true;
             this.lbl_SetupLSR_AI6_Runtime_CntEE_Val.Location = new System.Drawing.Point(321, 8);
             this.lbl_SetupLSR_AI6_Runtime_CntEE_Val.Name = "lbl_SetupLSR_AI6_Runtime_CntEE_Val";
-            this.lbl_SetupLSR_AI6_Runtime_CntEE_Val.Size = new System.Drawing.Size(ERROR_CNT_AI, 13);
+            this.lbl_SetupLSR_AI6_Runtime_CntEE_Val.Size = new System.Drawing.Size(10, 13);
             this.lbl_SetupLSR_AI6_Runtime_CntEE_Val.TabIndex = 31;
         }
     }

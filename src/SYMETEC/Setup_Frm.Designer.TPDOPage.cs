@@ -19,7 +19,7 @@ namespace SYMETEC
         {
             this.lbl_SetupLSR_AI2_DI.Location = new System.Drawing.Point(387, 8);
             this.lbl_SetupLSR_AI2_DI.Name = "lbl_SetupLSR_AI2_DI";
-            this.lbl_SetupLSR_AI2_DI.Size = new System.Drawing.Size(ERROR_CNT_AI, 13);
+            this.lbl_SetupLSR_AI2_DI.Size = new System.Drawing.Size(10, 13);
             this.lbl_SetupLSR_AI2_DI.TabIndex = 18;
             this.lbl_SetupLSR_AI2_DI.Text = ".";
             // 
@@ -54,7 +54,7 @@ namespace SYMETEC
             this.tb_SetupLSR_AI2_Val.MaxLength = 6;
             this.tb_SetupLSR_AI2_Val.Name = "tb_SetupLSR_AI2_Val";
             this.tb_SetupLSR_AI2_Val.Size = new System.Drawing.Size(66, 20);
-            this.tb_SetupLSR_AI2_Val.TabIndex = ERROR_CNT_AI;
+            this.tb_SetupLSR_AI2_Val.TabIndex = 10;
             // 
             // lbl_SetupLSR_AI2_lbl
             // 
@@ -95,7 +95,7 @@ namespace SYMETEC
             this.lbl_SetupLSR_AI1_Rel.AutoSize = true;
             this.lbl_SetupLSR_AI1_Rel.Location = new System.Drawing.Point(304, 8);
             this.lbl_SetupLSR_AI1_Rel.Name = "lbl_SetupLSR_AI1_Rel";
-            this.lbl_SetupLSR_AI1_Rel.Size = new System.Drawing.Size(ERROR_CNT_AI, 13);
+            this.lbl_SetupLSR_AI1_Rel.Size = new System.Drawing.Size(10, 13);
             this.lbl_SetupLSR_AI1_Rel.TabIndex = 19;
             this.lbl_SetupLSR_AI1_Rel.Text = ".";
             // 
@@ -104,7 +104,7 @@ namespace SYMETEC
             this.lbl_SetupLSR_AI1_DI.AutoSize = true;
             this.lbl_SetupLSR_AI1_DI.Location = new System.Drawing.Point(387, 8);
             this.lbl_SetupLSR_AI1_DI.Name = "lbl_SetupLSR_AI1_DI";
-            this.lbl_SetupLSR_AI1_DI.Size = new System.Drawing.Size(ERROR_CNT_AI, 13);
+            this.lbl_SetupLSR_AI1_DI.Size = new System.Drawing.Size(10, 13);
             this.lbl_SetupLSR_AI1_DI.TabIndex = 18;
             this.lbl_SetupLSR_AI1_DI.Text = ".";
             // 
@@ -139,7 +139,7 @@ namespace SYMETEC
             this.tb_SetupLSR_AI1_Val.MaxLength = 6;
             this.tb_SetupLSR_AI1_Val.Name = "tb_SetupLSR_AI1_Val";
             this.tb_SetupLSR_AI1_Val.Size = new System.Drawing.Size(66, 20);
-            this.tb_SetupLSR_AI1_Val.TabIndex = ERROR_CNT_AI;
+            this.tb_SetupLSR_AI1_Val.TabIndex = 10;
             // 
             // lbl_SetupLSR_AI1_lbl
             // 
@@ -215,7 +215,7 @@ namespace SYMETEC
             this.lbl_SetupLSR_StartVal_lbl.Location = new System.Drawing.Point(160, 32);
             this.lbl_SetupLSR_StartVal_lbl.Name = "lbl_SetupLSR_StartVal_lbl";
             this.lbl_SetupLSR_StartVal_lbl.Size = new System.Drawing.Size(49, 13);
-            this.lbl_SetupLSR_StartVal_lbl.TabIndex = ERROR_CNT_AO;
+            this.lbl_SetupLSR_StartVal_lbl.TabIndex = 11;
             this.lbl_SetupLSR_StartVal_lbl.Text = "Startwert";
             // 
             // lbl_SetupLSR_Val_lbl
@@ -296,7 +296,7 @@ namespace SYMETEC
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_NrEntrys.AutoSize = true;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_NrEntrys.Location = new Point(116, 213);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_NrEntrys.Name = "lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_NrEntrys";
-            lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_NrEntrys.Size = new Size(ERROR_CNT_AI, 13);
+            lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_NrEntrys.Size = new Size(10, 13);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_NrEntrys.TabIndex = 54;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_NrEntrys.Text = ".";
             // 
@@ -314,7 +314,7 @@ namespace SYMETEC
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_8.AutoSize = true;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_8.Location = new Point(116, 317);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_8.Name = "lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_8";
-            lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_8.Size = new Size(ERROR_CNT_AI, 13);
+            lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_8.Size = new Size(10, 13);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_8.TabIndex = 52;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_8.Text = ".";
             // 
@@ -332,7 +332,7 @@ namespace SYMETEC
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_7.AutoSize = true;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_7.Location = new Point(116, 304);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_7.Name = "lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_7";
-            lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_7.Size = new Size(ERROR_CNT_AI, 13);
+            lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_7.Size = new Size(10, 13);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_7.TabIndex = 50;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_7.Text = ".";
             // 
@@ -350,7 +350,7 @@ namespace SYMETEC
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_6.AutoSize = true;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_6.Location = new Point(116, 291);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_6.Name = "lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_6";
-            lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_6.Size = new Size(ERROR_CNT_AI, 13);
+            lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_6.Size = new Size(10, 13);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_6.TabIndex = 48;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_6.Text = ".";
             // 
@@ -368,7 +368,7 @@ namespace SYMETEC
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_5.AutoSize = true;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_5.Location = new Point(116, 278);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_5.Name = "lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_5";
-            lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_5.Size = new Size(ERROR_CNT_AI, 13);
+            lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_5.Size = new Size(10, 13);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_5.TabIndex = 46;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_5.Text = ".";
             // 
@@ -386,7 +386,7 @@ namespace SYMETEC
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_4.AutoSize = true;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_4.Location = new Point(116, 265);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_4.Name = "lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_4";
-            lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_4.Size = new Size(ERROR_CNT_AI, 13);
+            lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_4.Size = new Size(10, 13);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_4.TabIndex = 44;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_4.Text = ".";
             // 
@@ -404,7 +404,7 @@ namespace SYMETEC
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_3.AutoSize = true;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_3.Location = new Point(116, 252);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_3.Name = "lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_3";
-            lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_3.Size = new Size(ERROR_CNT_AI, 13);
+            lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_3.Size = new Size(10, 13);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_3.TabIndex = 42;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_3.Text = ".";
             // 
@@ -422,7 +422,7 @@ namespace SYMETEC
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_2.AutoSize = true;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_2.Location = new Point(116, 239);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_2.Name = "lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_2";
-            lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_2.Size = new Size(ERROR_CNT_AI, 13);
+            lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_2.Size = new Size(10, 13);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_2.TabIndex = 40;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_2.Text = ".";
             // 
@@ -450,7 +450,7 @@ namespace SYMETEC
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_1.AutoSize = true;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_1.Location = new Point(116, 226);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_1.Name = "lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_1";
-            lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_1.Size = new Size(ERROR_CNT_AI, 13);
+            lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_1.Size = new Size(10, 13);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_1.TabIndex = 37;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_1.Text = ".";
             // 
@@ -478,7 +478,7 @@ namespace SYMETEC
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_SyncStartVal.AutoSize = true;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_SyncStartVal.Location = new Point(116, 174);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_SyncStartVal.Name = "lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_SyncStartVal";
-            lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_SyncStartVal.Size = new Size(ERROR_CNT_AI, 13);
+            lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_SyncStartVal.Size = new Size(10, 13);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_SyncStartVal.TabIndex = 34;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_SyncStartVal.Text = ".";
             // 
@@ -496,7 +496,7 @@ namespace SYMETEC
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_EventTimer.AutoSize = true;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_EventTimer.Location = new Point(116, 161);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_EventTimer.Name = "lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_EventTimer";
-            lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_EventTimer.Size = new Size(ERROR_CNT_AI, 13);
+            lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_EventTimer.Size = new Size(10, 13);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_EventTimer.TabIndex = 32;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_EventTimer.Text = ".";
             // 
@@ -514,7 +514,7 @@ namespace SYMETEC
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_InhibTime.AutoSize = true;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_InhibTime.Location = new Point(116, 148);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_InhibTime.Name = "lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_InhibTime";
-            lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_InhibTime.Size = new Size(ERROR_CNT_AI, 13);
+            lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_InhibTime.Size = new Size(10, 13);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_InhibTime.TabIndex = 30;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_InhibTime.Text = ".";
             // 
@@ -532,7 +532,7 @@ namespace SYMETEC
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_TransmType.AutoSize = true;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_TransmType.Location = new Point(116, 134);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_TransmType.Name = "lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_TransmType";
-            lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_TransmType.Size = new Size(ERROR_CNT_AI, 13);
+            lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_TransmType.Size = new Size(10, 13);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_TransmType.TabIndex = 28;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_TransmType.Text = ".";
             // 
@@ -550,7 +550,7 @@ namespace SYMETEC
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_COBId.AutoSize = true;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_COBId.Location = new Point(116, 121);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_COBId.Name = "lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_COBId";
-            lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_COBId.Size = new Size(ERROR_CNT_AI, 13);
+            lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_COBId.Size = new Size(10, 13);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_COBId.TabIndex = 26;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_COBId.Text = ".";
             // 
@@ -568,7 +568,7 @@ namespace SYMETEC
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_NrEntrys.AutoSize = true;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_NrEntrys.Location = new Point(116, 108);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_NrEntrys.Name = "lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_NrEntrys";
-            lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_NrEntrys.Size = new Size(ERROR_CNT_AI, 13);
+            lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_NrEntrys.Size = new Size(10, 13);
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_NrEntrys.TabIndex = 24;
             lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_NrEntrys.Text = ".";
             // 
@@ -646,7 +646,7 @@ namespace SYMETEC
             lbl_SetupTPDO_SaveTPDOConfig_Status_Test.AutoSize = true;
             lbl_SetupTPDO_SaveTPDOConfig_Status_Test.Location = new Point(141, 53);
             lbl_SetupTPDO_SaveTPDOConfig_Status_Test.Name = "lbl_SetupTPDO_SaveTPDOConfig_Status_Test";
-            lbl_SetupTPDO_SaveTPDOConfig_Status_Test.Size = new Size(ERROR_CNT_AI, 13);
+            lbl_SetupTPDO_SaveTPDOConfig_Status_Test.Size = new Size(10, 13);
             lbl_SetupTPDO_SaveTPDOConfig_Status_Test.TabIndex = 22;
             lbl_SetupTPDO_SaveTPDOConfig_Status_Test.Text = ".";
             // 
@@ -666,7 +666,7 @@ namespace SYMETEC
             lbl_SetupTPDO_WriteTPDOConfig_Status_Test.AutoSize = true;
             lbl_SetupTPDO_WriteTPDOConfig_Status_Test.Location = new Point(141, 24);
             lbl_SetupTPDO_WriteTPDOConfig_Status_Test.Name = "lbl_SetupTPDO_WriteTPDOConfig_Status_Test";
-            lbl_SetupTPDO_WriteTPDOConfig_Status_Test.Size = new Size(ERROR_CNT_AI, 13);
+            lbl_SetupTPDO_WriteTPDOConfig_Status_Test.Size = new Size(10, 13);
             lbl_SetupTPDO_WriteTPDOConfig_Status_Test.TabIndex = 3;
             lbl_SetupTPDO_WriteTPDOConfig_Status_Test.Text = ".";
             // 
@@ -686,14 +686,14 @@ namespace SYMETEC
             lbl_SetupTPDO_SaveTPDOConfig_Status.AutoSize = true;
             lbl_SetupTPDO_SaveTPDOConfig_Status.Location = new Point(146, 129);
             lbl_SetupTPDO_SaveTPDOConfig_Status.Name = "lbl_SetupTPDO_SaveTPDOConfig_Status";
-            lbl_SetupTPDO_SaveTPDOConfig_Status.Size = new Size(ERROR_CNT_AI, 13);
+            lbl_SetupTPDO_SaveTPDOConfig_Status.Size = new Size(10, 13);
             lbl_SetupTPDO_SaveTPDOConfig_Status.TabIndex = 25;
             lbl_SetupTPDO_SaveTPDOConfig_Status.Text = ".";
             // 
             // btn_SetupTPDO_SaveTPDOConfig
             // 
             btn_SetupTPDO_SaveTPDOConfig.Enabled = false;
-            btn_SetupTPDO_SaveTPDOConfig.Location = new Point(ERROR_CNT_AI, 124);
+            btn_SetupTPDO_SaveTPDOConfig.Location = new Point(10, 124);
             btn_SetupTPDO_SaveTPDOConfig.Name = "btn_SetupTPDO_SaveTPDOConfig";
             btn_SetupTPDO_SaveTPDOConfig.Size = new Size(130, 23);
             btn_SetupTPDO_SaveTPDOConfig.TabIndex = 26;
@@ -755,13 +755,13 @@ namespace SYMETEC
             lbl_SetupTPDO_ReadTPDOConfig_Status.AutoSize = true;
             lbl_SetupTPDO_ReadTPDOConfig_Status.Location = new Point(146, 60);
             lbl_SetupTPDO_ReadTPDOConfig_Status.Name = "lbl_SetupTPDO_ReadTPDOConfig_Status";
-            lbl_SetupTPDO_ReadTPDOConfig_Status.Size = new Size(ERROR_CNT_AI, 13);
+            lbl_SetupTPDO_ReadTPDOConfig_Status.Size = new Size(10, 13);
             lbl_SetupTPDO_ReadTPDOConfig_Status.TabIndex = 2;
             lbl_SetupTPDO_ReadTPDOConfig_Status.Text = ".";
             // 
             // btn_SetupTPDO_ReadTPDOConfigFile
             // 
-            btn_SetupTPDO_ReadTPDOConfigFile.Location = new Point(ERROR_CNT_AI, 55);
+            btn_SetupTPDO_ReadTPDOConfigFile.Location = new Point(10, 55);
             btn_SetupTPDO_ReadTPDOConfigFile.Name = "btn_SetupTPDO_ReadTPDOConfigFile";
             btn_SetupTPDO_ReadTPDOConfigFile.Size = new Size(130, 23);
             btn_SetupTPDO_ReadTPDOConfigFile.TabIndex = 2;

@@ -37,7 +37,7 @@ namespace SYMETEC {
             }
 
             byte u8LSRDI_AI_CntMin = 1, u8LSRDI_AI_CntMax = 8;
-            byte u8LSRDI_AO_CntMin = ERROR_CNT_AO, u8LSRDI_AO_CntMax = 14;
+            byte u8LSRDI_AO_CntMin = 11, u8LSRDI_AO_CntMax = 14;
             byte u8LSRDI_LinkUpdnCntMin = 21, u8LSRDI_LinkUpdnCntMax = 24;
             j = u8LSRDI_AI_CntMin;
             // j advances with i, so the number stored in a slot is the loop channel number itself
@@ -112,8 +112,8 @@ namespace SYMETEC {
                         }
                         // The lower four nibbles of AST_DIConfig[2] hold the normal-type fields,
                         // and the upper four nibbles hold the DF-type fields for the same link.
-                        u8DO_Cnt = (byte)((_cNode.m_NodeData[nodeID].AST_DIConfig[2] & u32DO_Start) >> ((i - ERROR_CNT_AO) * 4));
-                        u8DF_Type = (byte)((_cNode.m_NodeData[nodeID].AST_DIConfig[2] & u32DF_Cnt) >> ((i - ERROR_CNT_AO + 4) * 4));
+                        u8DO_Cnt = (byte)((_cNode.m_NodeData[nodeID].AST_DIConfig[2] & u32DO_Start) >> ((i - 11) * 4));
+                        u8DF_Type = (byte)((_cNode.m_NodeData[nodeID].AST_DIConfig[2] & u32DF_Cnt) >> ((i - 11 + 4) * 4));
                         // A link counts only when exactly one of its normal and DF fields is
                         // non-zero. The non-zero field decides whether the link goes to the first
                         // slot group (normal) or the second (DF).
@@ -334,7 +334,7 @@ namespace SYMETEC {
                             case 3: bitMask = (byte)((_cNode.m_NodeData[nodeID].m_SPData[i - 1].u32SPTerms & IN3_MSK) >> 4); break;
                             case 4: bitMask = (byte)((_cNode.m_NodeData[nodeID].m_SPData[i - 1].u32SPTerms & IN4_MSK) >> 6); break;
                             case 5: bitMask = (byte)((_cNode.m_NodeData[nodeID].m_SPData[i - 1].u32SPTerms & IN5_MSK) >> 8); break;
-                            case 6: bitMask = (byte)((_cNode.m_NodeData[nodeID].m_SPData[i - 1].u32SPTerms & IN6_MSK) >> ERROR_CNT_AI); break;
+                            case 6: bitMask = (byte)((_cNode.m_NodeData[nodeID].m_SPData[i - 1].u32SPTerms & IN6_MSK) >> 10); break;
                             case 7: bitMask = (byte)((_cNode.m_NodeData[nodeID].m_SPData[i - 1].u32SPTerms & IN7_MSK) >> 12); break;
                             case 8: bitMask = (byte)((_cNode.m_NodeData[nodeID].m_SPData[i - 1].u32SPTerms & IN8_MSK) >> 14); break;
                         }

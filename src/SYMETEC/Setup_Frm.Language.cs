@@ -271,9 +271,8 @@ namespace SYMETEC
             // window.
             Form frm = FindForm();
 
-            // The loop starts at 1 and stops before ERROR_CNT_DO, so it covers cb_SetupDO_SP1_Type
-            // up to index ERROR_CNT_DO minus 1; e.g. a value of 5 handles SP1 to SP4.
-            for (i = 1; i < ERROR_CNT_DO; i++)
+            // The loop covers cb_SetupDO_SP1_Type up to cb_SetupDO_SP12_Type.
+            for (i = 1; i < 13; i++)
             {
                 // The control name is built from the index, so renaming a combobox in the designer
                 // silently drops it from this loop.
@@ -300,7 +299,7 @@ namespace SYMETEC
                         combobox.Items.AddRange(do_sp_type_en);
                     }
                 } // Ende "if (combobox != null)".
-            } // Ende "for (i = 1; i < ERROR_CNT_DO; i++)".
+            } // Ende "for (i = 1; i < 13; i++)".
         }
         #endregion
     }

@@ -59,8 +59,6 @@ namespace SYMETEC
         private const uint IDX_STATUS = 0x6150;
         private const uint COB_ID_WR = 0x80000000;                  // PDO ungültig
 
-        private const int ERROR_CNT_AI = 10;
-        private const int ERROR_CNT_AO = 11;
         private const int ERROR_CNT_DO = 13;
 
         // Abtastraten-Codes: Periode in µs (1e6 / f), wie die Werte 10000, 5000 und 41858 in

@@ -604,9 +604,8 @@ namespace SYMETEC
             }
 
 
-            // ERROR_CNT_DO is an exclusive upper bound, so switch points 1 to ERROR_CNT_DO - 1 are
-            // reset.
-            for (idx = 1; idx < ERROR_CNT_DO; idx++)
+            // Switch points 1 to 12 are reset.
+            for (idx = 1; idx < 13; idx++)
             {
                 ctrlName = string.Format("tb_SetupDO_SP{0:D}_Level", idx);
                 TextBox tbError = (TextBox)(this.Controls.Find(ctrlName, true).FirstOrDefault());
@@ -626,7 +625,7 @@ namespace SYMETEC
             }
 
 
-            for (idx = 1; idx < ERROR_CNT_DO; idx++)
+            for (idx = 1; idx < 13; idx++)
             {
                 ctrlName = string.Format("lbl_SetupDO_SP{0:D}_lbl", idx);
                 Label lblError = (Label)(this.Controls.Find(ctrlName, true).FirstOrDefault());

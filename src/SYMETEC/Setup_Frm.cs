@@ -27,12 +27,10 @@ namespace SYMETEC
                 case 1:
                     waitForm.SetWaitBarVals(0, Language.GetText("Wait_Frm.ReadSetup.Text"), Language.GetText("Wait_Frm.ReadSetupNodeData.Text"));
                     _cNode.NodeReadDevData(u8CanOpenNodeID);
-                    // ERROR_CNT_AI is cast to int and used here as the progress value between the
-                    // device read and the calibration read. Whatever this constant holds sets
-                    // where the bar sits at this point.
-                    waitForm.SetWaitBarVals((int)ERROR_CNT_AI, Language.GetText("Wait_Frm.ReadSetup.Text"), ".");
+                    // The bar stands at 10 between the device read and the calibration read.
+                    waitForm.SetWaitBarVals(10, Language.GetText("Wait_Frm.ReadSetup.Text"), ".");
 
-                    waitForm.SetWaitBarVals((int)ERROR_CNT_AI, Language.GetText("Wait_Frm.ReadSetup.Text"), Language.GetText("Wait_Frm.ReadSetupCalibData.Text"));
+                    waitForm.SetWaitBarVals(10, Language.GetText("Wait_Frm.ReadSetup.Text"), Language.GetText("Wait_Frm.ReadSetupCalibData.Text"));
                     _cNode.NodeReadASTCalData(u8CanOpenNodeID);
                     waitForm.SetWaitBarVals(20, Language.GetText("Wait_Frm.ReadSetup.Text"), ".");
                     break;
@@ -197,9 +195,9 @@ namespace SYMETEC
                     // The scaling data is written before the nominal data, and SaveKennWScal runs
                     // last. The local values are saved only after both transfers have been issued.
                     _cNode.NodeWriteAIScalData_1(u8CanOpenNodeID);
-                    waitForm.SetWaitBarVals((int)ERROR_CNT_AI, Language.GetText("Wait_Frm.WriteSetup.Text"), ".");
+                    waitForm.SetWaitBarVals(10, Language.GetText("Wait_Frm.WriteSetup.Text"), ".");
 
-                    waitForm.SetWaitBarVals((int)ERROR_CNT_AI, Language.GetText("Wait_Frm.WriteSetup.Text"), "AI " + Language.GetText("Wait_Frm.WriteSetupNominalData.Text"));
+                    waitForm.SetWaitBarVals(10, Language.GetText("Wait_Frm.WriteSetup.Text"), "AI " + Language.GetText("Wait_Frm.WriteSetupNominalData.Text"));
                     _cNode.NodeWriteASTNominalData(u8CanOpenNodeID);
                     waitForm.SetWaitBarVals(20, Language.GetText("Wait_Frm.WriteSetup.Text"), ".");
 

@@ -604,9 +604,9 @@ namespace SYMETEC
                         break;
                 }
             }
-            // AI combos are numbered from 1 up to ERROR_CNT_DO - 1. Combos that are not found for
+            // AI combos are numbered from 1 up to 12. Combos that are not found for
             // this group are skipped.
-            for (iCntLoop = 1; iCntLoop < ERROR_CNT_DO; iCntLoop++)
+            for (iCntLoop = 1; iCntLoop < 13; iCntLoop++)
             {
                 strData = string.Format("cb_SetupDO_SP{0:D}_AI{1:D}", Sp, iCntLoop);
                 ComboBox cbTemp = (ComboBox)frmActive.Controls.Find(strData, true).FirstOrDefault();
@@ -708,7 +708,7 @@ namespace SYMETEC
         }
 
         /// <summary>
-        /// Reads setpoint records ERROR_CNT_DO..16 from the node into m_SPData[i - 1]. A failed
+        /// Reads setpoint records 13..16 from the node into m_SPData[i - 1]. A failed
         /// read leaves the previous record in place. The loop bound is compared as int, so the byte
         /// counter cannot wrap.
         /// </summary>
@@ -721,7 +721,7 @@ namespace SYMETEC
             byte[] byteRxData = new byte[52];
             Astas2DllMiscClass _cMisc = new Astas2DllMiscClass();
             byte bNode = _cCan.u8CanOpenNodeID;
-            stAI = ERROR_CNT_DO;
+            stAI = 13;
             endAI = 16;
             for (i = stAI; i < endAI + 1; i++)
             {
@@ -741,7 +741,7 @@ namespace SYMETEC
         }
 
         /// <summary>
-        /// Writes m_SPData records ERROR_CNT_DO..16 back to the node, one call per setpoint number.
+        /// Writes m_SPData records 13..16 back to the node, one call per setpoint number.
         /// A failed write does not stop the loop.
         /// </summary>
         private void WriteAOSP()
@@ -754,7 +754,7 @@ namespace SYMETEC
             string strText = string.Empty;
             Astas2DllMiscClass _cMisc = new Astas2DllMiscClass();
             byte bNode = _cCan.u8CanOpenNodeID;
-            stAI = ERROR_CNT_DO;
+            stAI = 13;
             endAI = 16;
             Form frmActive = FindForm();
             for (i = stAI; i < endAI + 1; i++)
