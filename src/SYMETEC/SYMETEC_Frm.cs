@@ -1227,18 +1227,9 @@ namespace SYMETEC
                 strDecString = misc.GetDecString(u8NodeID, u8NodeChn, _cNode.m_NodeData[u8NodeID].AIDecimalDigitsPV[u8NodeChn]);
                 _cNode.m_NodeData[u8NodeID].strMeasValTara[u8NodeChn] = _cNode.m_NodeData[u8NodeID].AITareZeroPV[u8NodeChn].ToString(strDecString);
                 // The net value is taken from fNetPV, whether or not a tare is active.
-                if (_cNode.m_NodeData[u8NodeID].AITareZeroPV[u8NodeChn] != 0)
-                {
-                    _cNode.m_NodeData[u8NodeID].AINettowertPV[u8NodeChn] = TmpMeasVal.fNetPV;
-                    strDecString = misc.GetDecString(u8NodeID, u8NodeChn, _cNode.m_NodeData[u8NodeID].AIDecimalDigitsPV[u8NodeChn]);
-                    _cNode.m_NodeData[u8NodeID].strMeasValNetto[u8NodeChn] = _cNode.m_NodeData[u8NodeID].AINettowertPV[u8NodeChn].ToString(strDecString);
-                }
-                else
-                {
-                    _cNode.m_NodeData[u8NodeID].AINettowertPV[u8NodeChn] = TmpMeasVal.fNetPV;
-                    strDecString = misc.GetDecString(u8NodeID, u8NodeChn, _cNode.m_NodeData[u8NodeID].AIDecimalDigitsPV[u8NodeChn]);
-                    _cNode.m_NodeData[u8NodeID].strMeasValNetto[u8NodeChn] = _cNode.m_NodeData[u8NodeID].AINettowertPV[u8NodeChn].ToString(strDecString);
-                }
+                _cNode.m_NodeData[u8NodeID].AINettowertPV[u8NodeChn] = TmpMeasVal.fNetPV;
+                strDecString = misc.GetDecString(u8NodeID, u8NodeChn, _cNode.m_NodeData[u8NodeID].AIDecimalDigitsPV[u8NodeChn]);
+                _cNode.m_NodeData[u8NodeID].strMeasValNetto[u8NodeChn] = _cNode.m_NodeData[u8NodeID].AINettowertPV[u8NodeChn].ToString(strDecString);
                 _cNode.m_NodeData[u8NodeID].AIStatusPV[u8NodeChn] = TmpMeasVal.u8Status;
                 _cNode.m_NodeData[u8NodeID].AIMinimumPV[u8NodeChn] = TmpMeasVal.fMinPV;
                 strDecString = misc.GetDecString(u8NodeID, u8NodeChn, _cNode.m_NodeData[u8NodeID].AIDecimalDigitsPV[u8NodeChn]);
