@@ -111,16 +111,14 @@ namespace SYMETEC
             float fCalValNull;
 
 
-            // Empty or non-numeric text is rejected here. The text is then parsed with Convert.ToSingle under
-            // the current culture, which is why the designer default is "0,0".
+            // Empty or non-numeric text is rejected here. The text is parsed under the current
+            // culture, which is why the designer default is "0,0".
             if (tb_CalibNullVal.Text.Length == 0 || !float.TryParse(tb_CalibNullVal.Text, out fCalValNull))
             {
                 MessageBox.Show("Bitte einen Messwert für Last zuordnen!", "HINWEIS");
                 tb_CalibNullVal.Focus();
                 return;
             }
-            else
-                fCalValNull = Convert.ToSingle(tb_CalibNullVal.Text);
 
             // Zero and full load are sent for the channel held in the shared CAN object, which the
             // spinner keeps in step.
@@ -151,8 +149,6 @@ namespace SYMETEC
                 tb_CalibEndVal.Focus();
                 return;
             }
-            else
-                fCalValEnd = Convert.ToSingle(tb_CalibEndVal.Text);
 
             err = _cNode.NodeCalibPVEnd(_cCan.u8CanOpenNodeID, _cCan.u8CanOpenNodeChn, fCalValEnd);
 
@@ -222,8 +218,6 @@ namespace SYMETEC
                     tb_CalibMoveZeroVal.Focus();
                     return;
                 }
-                else
-                    fCalValMoveZero = Convert.ToSingle(tb_CalibMoveZeroVal.Text);
             }
             else
             fCalValMoveZero = _cNode.m_NodeData[_cCan.u8CanOpenNodeID].AIFloatPV[_cCan.u8CanOpenNodeChn];
