@@ -15,8 +15,8 @@ namespace SYMETEC
             int nn;
             uint devCode = _cNode.m_NodeData[_cCan.u8CanOpenNodeID].u32DeviceCode;
             string lbl_name = string.Empty;
-            byte AI_RUNTIME_CYCLES_IDX = _cCan.u8CanOpenNodeID;
-            int ainum = _cNode.m_NodeData[AI_RUNTIME_CYCLES_IDX].u8AICnt;
+            byte u8CanNode = _cCan.u8CanOpenNodeID;
+            int ainum = _cNode.m_NodeData[u8CanNode].u8AICnt;
             if (ainum > 8)
                 ainum = 8;
             Form tbc_Software_Frm = this.FindForm();
@@ -341,7 +341,7 @@ namespace SYMETEC
 
         private void btn_SetupAI_InputOffsetPV_Set_Click(object sender, System.EventArgs e)
         {
-            byte AI_RUNTIME_CYCLES_IDX = _cCan.u8CanOpenNodeID;
+            byte u8CanNode = _cCan.u8CanOpenNodeID;
             byte u8I = (byte)nupdn_SetupAI_NodeChn.Value;
             double dOffset;
             if(tb_SetupAI_InputOffsetPV.Text.Length == 0 || !double.TryParse(tb_SetupAI_InputOffsetPV.Text, out dOffset))
@@ -352,7 +352,7 @@ namespace SYMETEC
             else
             {
                 lbl_Setup_Wait.Visible = true;
-                _cNode.m_NodeData[AI_RUNTIME_CYCLES_IDX].AIInputOffsetPV[u8I] = (float)dOffset;
+                _cNode.m_NodeData[u8CanNode].AIInputOffsetPV[u8I] = (float)dOffset;
                 SetInputOffsetPV();
                 lbl_Setup_Wait.Visible = false;
             }
@@ -456,13 +456,13 @@ namespace SYMETEC
 
         private void cb_SetupAI_ADCSampleRate_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            byte AI_RUNTIME_CYCLES_IDX = _cCan.u8CanOpenNodeID;
+            byte u8CanNode = _cCan.u8CanOpenNodeID;
             byte u8I = (byte)nupdn_SetupAI_NodeChn.Value;
 
             // GetADCSamplerateUs writes its result straight into the node's AIADCSampleRate entry
             // for this channel, which is passed by ref. The node is then marked for reset so the
             // new rate takes effect.
-            GetADCSamplerateUs(_cNode.m_NodeData[AI_RUNTIME_CYCLES_IDX].AISensorType[u8I], ref _cNode.m_NodeData[AI_RUNTIME_CYCLES_IDX].AIADCSampleRate[u8I], _cNode.m_NodeData[AI_RUNTIME_CYCLES_IDX].AST_AIConfigADU[u8I]);
+            GetADCSamplerateUs(_cNode.m_NodeData[u8CanNode].AISensorType[u8I], ref _cNode.m_NodeData[u8CanNode].AIADCSampleRate[u8I], _cNode.m_NodeData[u8CanNode].AST_AIConfigADU[u8I]);
 
             bResetNode = true;
         }
@@ -474,11 +474,11 @@ namespace SYMETEC
             if (bChangeNodeChn)
                 return;
 
-            byte AI_RUNTIME_CYCLES_IDX = _cCan.u8CanOpenNodeID;
+            byte u8CanNode = _cCan.u8CanOpenNodeID;
             byte u8I = (byte)nupdn_SetupAI_NodeChn.Value;
             bool bMajorChange = false;
 
-            byte sensor = (byte)(_cNode.m_NodeData[AI_RUNTIME_CYCLES_IDX].AST_AIConfigADU[u8I] & REL_BIT_MSK);
+            byte sensor = (byte)(_cNode.m_NodeData[u8CanNode].AST_AIConfigADU[u8I] & REL_BIT_MSK);
 
             // Only channels whose ADU config masked with REL_BIT_MSK equals 12 take part. For all
             // other channels a checkbox change is ignored and does not set bResetNode.
@@ -490,12 +490,12 @@ namespace SYMETEC
                 // Unchecking turns the channel off by setting its sample rate and operating mode
                 // to 0. The combo box shows index 10. This only happens if the
                 // rate was not already 0.
-                if (_cNode.m_NodeData[AI_RUNTIME_CYCLES_IDX].AIADCSampleRate[u8I] != 0)
+                if (_cNode.m_NodeData[u8CanNode].AIADCSampleRate[u8I] != 0)
                 {
-                    _cNode.m_NodeData[AI_RUNTIME_CYCLES_IDX].AIADCSampleRate[u8I] = 0;
+                    _cNode.m_NodeData[u8CanNode].AIADCSampleRate[u8I] = 0;
                     cb_SetupAI_ADCSampleRate.SelectedIndex = 10;
                     tb_SetupAI_ADCSampleRate.Text = "0";
-                    _cNode.m_NodeData[AI_RUNTIME_CYCLES_IDX].AIOperatingMode[u8I] = 0;
+                    _cNode.m_NodeData[u8CanNode].AIOperatingMode[u8I] = 0;
                     bMajorChange = true;
                 }
             }
@@ -503,10 +503,10 @@ namespace SYMETEC
             {
                 // Checking a channel whose rate is 0 turns it on at combo index 5, and the rate is
                 // calculated again from that selection.
-                if (_cNode.m_NodeData[AI_RUNTIME_CYCLES_IDX].AIADCSampleRate[u8I] == 0)
+                if (_cNode.m_NodeData[u8CanNode].AIADCSampleRate[u8I] == 0)
                 {
                     cb_SetupAI_ADCSampleRate.SelectedIndex = 5;
-                    GetADCSamplerateUs(_cNode.m_NodeData[AI_RUNTIME_CYCLES_IDX].AISensorType[u8I], ref _cNode.m_NodeData[AI_RUNTIME_CYCLES_IDX].AIADCSampleRate[u8I], _cNode.m_NodeData[AI_RUNTIME_CYCLES_IDX].AST_AIConfigADU[u8I]);
+                    GetADCSamplerateUs(_cNode.m_NodeData[u8CanNode].AISensorType[u8I], ref _cNode.m_NodeData[u8CanNode].AIADCSampleRate[u8I], _cNode.m_NodeData[u8CanNode].AST_AIConfigADU[u8I]);
                     bMajorChange = true;
                 }
             }
