@@ -22,13 +22,12 @@ namespace ASTAS2.Tests
             // the programmer's path is built with '\\' (<current directory>\CubePrg\bin\Er_Wr_Pg_St.bat)
             Assert.True(Environment.GetEnvironmentVariable("MONO_IOMAP") == "all", "run the tests with MONO_IOMAP=all");
             string cwd = Directory.GetCurrentDirectory();
-            string bad = Path.Combine(dir, "bad.hex");
-            File.WriteAllText(bad, "no Intel-HEX\n");
+            string hex = Path.Combine(Repo(), "tests", "data", "fw_sim-amp2_v2.4.0.hex");
             Directory.SetCurrentDirectory(Path.Combine(Repo(), "stubs"));     // where the README starts it
             try
             {
                 Form fw = Open("fwupdateStripMenuItem_Click", "FWUpdate_Frm", ASTAS2_DLL.Astas2DllCommuClass.COMMU_PORT_USB);     // offered over USB
-                using (Answer(Path.Combine(Repo(), "tests", "data", "fw_sim-amp2_v2.4.0.hex")))
+                using (Answer(hex))
                     Click(fw, "btn_FWUpdate_File_Load_Click");
                 Assert.Equal("V2.3.1 / Rev. 2301150000", Field<Label>(fw, "lbl_FWUpdate_NodeOld").Text);
                 Assert.Equal("V2.4.0 / Rev. 2403070941", Field<Label>(fw, "lbl_FWUpdate_NodeNew").Text);
@@ -36,12 +35,27 @@ namespace ASTAS2.Tests
                     Click(fw, "btn_FWUpdate_File_Download_Click");
                 Assert.True(Field<Label>(fw, "lbl_FWUpdate_OK").Visible);
 
-                // a file that is no HEX: the programmer fails, and so does the update
-                using (Answer(bad))
+                // a file that is no HEX, a checksum error, a record cut short: refused at load
+                string[] lines = File.ReadAllLines(hex);
+                foreach (string record in new[] { "no Intel-HEX", ":0400000508000401EB", ":04000005080004" })
                 {
-                    Click(fw, "btn_FWUpdate_File_Load_Click");
-                    Click(fw, "btn_FWUpdate_File_Download_Click");
+                    string bad = Path.Combine(dir, record.Length + ".hex");
+                    lines[6] = record;
+                    File.WriteAllLines(bad, lines);
+                    using (Answer(bad))
+                        Click(fw, "btn_FWUpdate_File_Load_Click");
+                    Assert.Equal("", Field<Label>(fw, "lbl_FWUpdate_File").Text);
+                    Assert.False(Field<Button>(fw, "btn_FWUpdate_File_Download").Enabled);
                 }
+
+                // the programmer fails (the file is gone), and so does the update
+                string gone = Path.Combine(dir, "gone.hex");
+                File.Copy(hex, gone);
+                using (Answer(gone))
+                    Click(fw, "btn_FWUpdate_File_Load_Click");
+                File.Delete(gone);
+                using (Answer())
+                    Click(fw, "btn_FWUpdate_File_Download_Click");
                 Assert.False(Field<Label>(fw, "lbl_FWUpdate_OK").Visible);
                 Assert.True(Field<Label>(fw, "lbl_FWUpdate_Error").Visible);
             }

@@ -109,7 +109,8 @@ namespace SYMETEC
         private void btn_FWUpdate_File_Load_Click(object sender, EventArgs e)
         {
             LoadFWFile();               // Load FW-File
-            ShowFWVersion();            // Get the FW version...
+            if (hexFilePath != string.Empty)
+                ShowFWVersion();        // Get the FW version...
         }
 
         private void btn_FWUpdate_File_Download_Click(object sender, EventArgs e)
@@ -348,9 +349,10 @@ namespace SYMETEC
             {
                 hexFilePath = openFileDialog_FWFile.FileName;
                 srHexFile = new System.IO.StreamReader(hexFilePath);
-                // A parse failure does not clear hexFilePath, so the path label is still set and
-                // the load handler still goes on to ShowFWVersion.
-                FWUpdate_HexFileParse(ref bin_buf);
+                // A parse failure clears hexFilePath, so the file is neither shown nor offered for
+                // download.
+                if (FWUpdate_HexFileParse(ref bin_buf) != 0)
+                    hexFilePath = string.Empty;
 
             }
             else if (dlgResult == DialogResult.Cancel)
@@ -424,9 +426,13 @@ namespace SYMETEC
                 }
 
 
+                // No second download can be started while the batch file runs.
+                bool bDownloadEnabled = btn_FWUpdate_File_Download.Enabled;
+                btn_FWUpdate_File_Download.Enabled = false;
                 lbl_FWUpdate_Wait.Visible = true;
                 timer_FWUpdate_Wait_Blink.Start();      // Blink!
                 s_erg = StartFWDownload(batPath, hexFilePath);
+                btn_FWUpdate_File_Download.Enabled = bDownloadEnabled;
 
                 timer_FWUpdate_Wait_Blink.Stop();      //  Stop Blink!
                 lbl_FWUpdate_Wait.Visible = false;
@@ -460,8 +466,7 @@ namespace SYMETEC
                 return 1;
             }
             // The UI thread is kept busy with DoEvents until the batch file ends, so the blink
-            // timer keeps ticking. The Download button can still be clicked during this time
-            // unless it was disabled by the reset branch above.
+            // timer keeps ticking. The Download button is disabled during this time.
             while (!proc.HasExited)
             {
                 Application.DoEvents();
@@ -645,7 +650,7 @@ namespace SYMETEC
 
                     // Records are read by fixed character offsets: length at 1, address at 3, type
                     // at 7, data from 9. A line shorter than the record it claims throws, and the
-                    // empty catch below then ends parsing quietly with a return value of 0.
+                    // catch below reports the file as faulty and returns 1.
                     HEX_LEN = System.Convert.ToByte((szLine.Substring(1, 2)), 16);
                     HEX_ADR = Convert.ToUInt16((szLine.Substring(3, 4)), 16);
                     line_cnt++;
@@ -730,6 +735,8 @@ namespace SYMETEC
             }
             catch(Exception hexcvEx)
             {
+                MessageBox.Show(Language.GetText("FWUpdate_Frm_MB.HexFileError.Text", ""), Language.GetText("MB_Error.Text", ""), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                err = 1;
             }
             return err;
         }
