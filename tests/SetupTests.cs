@@ -157,6 +157,51 @@ namespace ASTAS2.Tests
             Assert.True(Field<bool>(setup, "bKennWChange"));
         }
 
+        // A scaling box that holds no number crashed the write and the channel change.
+        [Fact]
+        public void ScalingTextThatIsNoNumberIsRefused()
+        {
+            Supervisor();
+            Setup_Frm setup = OpenSetup(Astas2DllCommuClass.COMMU_PORT_CAN);
+            Ctl(setup, "tb_SetupAI_KennWFV_End").Text = "abc";
+            using (Answer())
+            {
+                Click(setup, "btn_SetupAI_Write_Click");
+                Click(setup, "btn_Setup_Write_Click");
+                Field<NumericUpDown>(setup, "nupdn_SetupAI_NodeChn").Value = 2;
+                Ctl(setup, "tb_SetupAI_KennWPV").Text = "abc";
+                Click(setup, "btn_SetupAI_KennWPV_Set_Click");
+            }
+            Assert.Equal(2f, BitConverter.ToSingle(NodeRead(0x6122, 1), 0));
+        }
+
+        // A unit picked for sensor type 0x28 was not taken.
+        [Fact]
+        public void UnitOfSensorType28IsWritten()
+        {
+            AstasSim.SimNode.Instance.Write(0x6110, 1, BitConverter.GetBytes((ushort)0x28));
+            Setup_Frm setup = OpenSetup(Astas2DllCommuClass.COMMU_PORT_CAN);
+            Field<ComboBox>(setup, "cb_SetupAI_PhysicalUnitPV").SelectedIndex = 0;     // N
+            Click(setup, "btn_SetupAI_Write_Click");
+            Assert.Equal(Astas2DllNodeClass.ME_N, BitConverter.ToUInt32(NodeRead(0x6131, 1), 0));
+        }
+
+        // An entry that the device lacks showed and kept the entry read before it.
+        [Fact]
+        public void TpdoEntryTheDeviceLacksIsReadAsZero()
+        {
+            string od = Path.Combine(dir, "tpdo.od");
+            File.WriteAllLines(od, File.ReadAllLines(Path.Combine(Repo(), "stubs", "Node", "node.od"))
+                .Where(l => !l.StartsWith("1800 03") && !(l.StartsWith("1A00 0") && l[6] >= '3')));
+            UseNode(od);
+            Supervisor();
+            Setup_Frm setup = OpenSetup(Astas2DllCommuClass.COMMU_PORT_CAN);
+            Click(setup, "btn_SetupTPDO_TPDO_ReadSettingsDev_Click");
+            Astas2DllStructClass.t_TPDOData t = frm._cNode.m_NodeData[Id].m_TPDOData[0];
+            Assert.Equal(0, t.u16InhibitTime);
+            Assert.Equal(new uint[] { 0x61300120, 0x61300220, 0, 0, 0, 0, 0, 0 }, t.u32Mapping);
+        }
+
         [Fact]
         public void TheoreticalScalingIsWrittenToTheNodeAndReadBackIntoSetup()
         {

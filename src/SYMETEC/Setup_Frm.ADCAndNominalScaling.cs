@@ -1001,22 +1001,23 @@ namespace SYMETEC
         }
 
         /// <summary>
-        /// Returns 1 at the first empty scaling box, after showing a message and moving focus to
-        /// that box. It returns 0 when all four boxes have text. Only emptiness is checked, not
-        /// whether the text is a number.
+        /// Returns 1 at the first scaling or nominal box that is empty or holds no number, after
+        /// showing a message and moving focus to that box. It returns 0 when all five boxes hold
+        /// numbers.
         /// </summary>
         private int CheckKennWScal()
         {
             int ret = 0;
+            double dVal;
 
-            if (tb_SetupAI_KennWFV_Null.Text.Length == 0)
+            if (tb_SetupAI_KennWFV_Null.Text.Length == 0 || !double.TryParse(tb_SetupAI_KennWFV_Null.Text, out dVal))
             {
                 while (MessageBox.Show(Language.GetText("Setup_Frm.MB_SetScalingValues.Text"), "HINWEIS") != DialogResult.OK) ;
                 tb_SetupAI_KennWFV_Null.Focus();
                 ret = 1;
                 return ret;
             }
-            else if (tb_SetupAI_KennWPV_Null.Text.Length == 0)
+            else if (tb_SetupAI_KennWPV_Null.Text.Length == 0 || !double.TryParse(tb_SetupAI_KennWPV_Null.Text, out dVal))
             {
                 while (MessageBox.Show(Language.GetText("Setup_Frm.MB_SetScalingValues.Text"), "HINWEIS") != DialogResult.OK) ;
                 tb_SetupAI_KennWPV_Null.Focus();
@@ -1024,20 +1025,27 @@ namespace SYMETEC
                 return ret;
 
             }
-            else if (tb_SetupAI_KennWFV_End.Text.Length == 0)
+            else if (tb_SetupAI_KennWFV_End.Text.Length == 0 || !double.TryParse(tb_SetupAI_KennWFV_End.Text, out dVal))
             {
                 while (MessageBox.Show(Language.GetText("Setup_Frm.MB_SetScalingValues.Text"), "HINWEIS") != DialogResult.OK) ;
                 tb_SetupAI_KennWFV_End.Focus();
                 ret = 1;
                 return ret;
             }
-            else if (tb_SetupAI_KennWPV_End.Text.Length == 0)
+            else if (tb_SetupAI_KennWPV_End.Text.Length == 0 || !double.TryParse(tb_SetupAI_KennWPV_End.Text, out dVal))
             {
                 while (MessageBox.Show(Language.GetText("Setup_Frm.MB_SetScalingValues.Text"), "HINWEIS") != DialogResult.OK) ;
                 tb_SetupAI_KennWPV_End.Focus();
                 ret = 1;
                 return ret;
 
+            }
+            else if (tb_SetupAI_KennWPV.Text.Length == 0 || !double.TryParse(tb_SetupAI_KennWPV.Text, out dVal))
+            {
+                while (MessageBox.Show(Language.GetText("Setup_Frm.MB_SetScalingValues.Text"), "HINWEIS") != DialogResult.OK) ;
+                tb_SetupAI_KennWPV.Focus();
+                ret = 1;
+                return ret;
             }
 
             return ret;
@@ -1052,7 +1060,6 @@ namespace SYMETEC
             _cNode.m_NodeData[u8CanNode].AIInputScalingPV1[u8Chn] = (float)Convert.ToDouble(tb_SetupAI_KennWPV_Null.Text);
             _cNode.m_NodeData[u8CanNode].AIInputScalingFV2[u8Chn] = (float)Convert.ToDouble(tb_SetupAI_KennWFV_End.Text);
             _cNode.m_NodeData[u8CanNode].AIInputScalingPV2[u8Chn] = (float)Convert.ToDouble(tb_SetupAI_KennWPV_End.Text);
-            // The nominal PV box is parsed here, but CheckKennWScal does not test it.
             _cNode.m_NodeData[u8CanNode].AINominalPV[u8Chn] = (float)Convert.ToDouble(tb_SetupAI_KennWPV.Text);
 
             bKennWChange = false;

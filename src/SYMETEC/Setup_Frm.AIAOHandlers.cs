@@ -211,7 +211,8 @@ namespace SYMETEC
                 bAIValueChange_1 = true;
                 nupdn_SetupAI_NodeChn.Value = (decimal)AIValueOld;
                 GetSetup(2);
-                if (bKennWChange)
+                // Scaling edits that hold no number are refused with a message and not saved.
+                if (bKennWChange && CheckKennWScal() == 0)
                 {
                     GetKennWScal();
                     SetupResetLoadCalibBits();

@@ -238,13 +238,20 @@ namespace SYMETEC
             // The NumericUpDown value is used directly as the channel index into AINominalPV, so
             // its range must stay inside that array's bounds.
             byte byNodeChn = (byte)nupdn_SetupAI_NodeChn.Value;
-            float fKennWPV = (float)Convert.ToDouble(tb_SetupAI_KennWPV.Text);
+            double dKennWPV;
+            if (!double.TryParse(tb_SetupAI_KennWPV.Text, out dKennWPV))
+            {
+                while (MessageBox.Show(Language.GetText("Setup_Frm.MB_SetScalingValues.Text"), "HINWEIS") != DialogResult.OK) ;
+                tb_SetupAI_KennWPV.Focus();
+                return;
+            }
+            float fKennWPV = (float)dKennWPV;
 
             _cGloVar.bNodeReadTimerRun = false;
             lbl_Setup_Wait.Visible = true;
             // The value is stored in the node data before WriteKennWNominal runs, so the write
-            // takes the value from this array and not from the text box. Text that cannot be
-            // parsed throws before the read timer is stopped.
+            // takes the value from this array and not from the text box. Text that is no number
+            // is refused above, before the read timer is stopped.
             _cNode.m_NodeData[byNodeId].AINominalPV[byNodeChn] = fKennWPV;
 
             WriteKennWNominal();

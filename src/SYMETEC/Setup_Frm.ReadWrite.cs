@@ -31,15 +31,14 @@ namespace SYMETEC
             // A float gives four bytes in the machine's byte order, which on x86/x64 is
             // little-endian, the same order CANopen uses on the bus.
             u8Data = BitConverter.GetBytes(_cNode.m_NodeData[u8NodeId].AIScalingOffsetPV[u8Chn]);
-            // The status of this write is overwritten by the save below, so a failed write alone
-            // does not show the save error box.
+            // A failed write skips the save below and shows the save error box.
             s32Status = _cNode.NodeWriteSDO(u8NodeId, 0x6127, u8Chn, 35, ref u8Data);
 
             // The node read timer is held off during the save so that its reads do not share the
             // bus with the save request.
             _cGloVar.bNodeReadTimerRun = false;
-            // Only the status of the save decides which message the user sees.
-            s32Status = _cNode.NodeSaveParam(u8NodeId, 3);
+            if (s32Status == 0)
+                s32Status = _cNode.NodeSaveParam(u8NodeId, 3);
             _cGloVar.bNodeReadTimerRun = true;
             if (s32Status != 0)
             {
@@ -77,7 +76,8 @@ namespace SYMETEC
             s32Status = _cNode.NodeWriteSDO(u8NodeId, 0x6124, u8Chn, 35, ref u8Data);
 
             _cGloVar.bNodeReadTimerRun = false;
-            s32Status = _cNode.NodeSaveParam(u8NodeId, 3);
+            if (s32Status == 0)
+                s32Status = _cNode.NodeSaveParam(u8NodeId, 3);
             _cGloVar.bNodeReadTimerRun = true;
             if (s32Status != 0)
             {
@@ -213,6 +213,9 @@ namespace SYMETEC
                 MessageBox.Show(Language.GetText("Setup_Frm.MB_CheckMeErrorDO.Text", ""), Language.GetText("MB_Hint.Text", ""), MessageBoxButtons.OK);
                 return;
             }
+            // Changed scaling boxes that hold no number stop the write before anything is sent.
+            if (bKennWChange && CheckKennWScal() != 0)
+                return;
 
             DialogResult dialogResult = MessageBox.Show(Language.GetText("Setup_Frm.MB_WriteFullSetupToDevice.Text", ""), Language.GetText("MB_Question.Text", ""), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             // Only No cancels here; closing the box another way still goes on with the write.
@@ -280,9 +283,11 @@ namespace SYMETEC
             // leave the stored unit unchanged.
             switch (_cNode.m_NodeData[u8NodeId].AISensorType[u8Chn])
             {
-                // Type 0x47 has six choices; an index outside 0 to 5, such as -1 when nothing is
-                // selected, leaves the unit unchanged.
+                // Type 0x47 has six choices, 0x28 and 0x32 the first five of them; an index
+                // outside the list, such as -1 when nothing is selected, leaves the unit unchanged.
                 case 0x47:
+                case 0x28:
+                case 0x32:
                     switch (cb_SetupAI_PhysicalUnitPV.SelectedIndex)
                     {
                         case 0: _cNode.m_NodeData[u8NodeId].AIPhysicalUnitPV[u8Chn] = ME_N; break;
@@ -376,8 +381,6 @@ namespace SYMETEC
                         case 0xFD262600: cb_SetupAI_PhysicalUnitPV.SelectedIndex = 5; break;
                     }
                     break;
-                // Types 0x28 and 0x32 have a unit list here but no case in GetAIMe, so a unit
-                // chosen for them is never stored.
                 case 0x28:
                 case 0x32:
                     cb_SetupAI_PhysicalUnitPV.Enabled = true;

@@ -189,9 +189,8 @@ namespace SYMETEC
         private void ReadTPDOConfigComm(byte tpdoNr)
         {
             // Reads the communication object of one TPDO, shows each entry on its label and stores
-            // it in m_TPDOData so WriteTPDOConfig can write it back later. The read results in e
-            // are not checked; after a failed read the label and cache get whatever DtRx still
-            // holds from the previous read.
+            // it in m_TPDOData so WriteTPDOConfig can write it back later. A failed read shows and
+            // caches 0, not what DtRx still holds from the previous read.
             int e = 0;
             byte[] DtRx = new byte[4];
             ushort u16TPDOComm = 0x1800;
@@ -213,6 +212,7 @@ namespace SYMETEC
 
             // Anzahl Einträge
             e = _cNode.NodeReadSDO(_cCan.u8CanOpenNodeID, u16TPDOComm, 0, 0x4f, ref DtRx);
+            if (e != 0) Array.Clear(DtRx, 0, DtRx.Length);
             // DtRx is reused for all reads; a shorter read leaves bytes from the previous value in
             // the upper bytes, which the 32-bit display then includes.
             this.lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_NrEntrys.Text = (BitConverter.ToUInt32(DtRx, 0).ToString());
@@ -220,6 +220,7 @@ namespace SYMETEC
 
             // COB-ID
             e = _cNode.NodeReadSDO(_cCan.u8CanOpenNodeID, u16TPDOComm, 1, 0x43, ref DtRx);
+            if (e != 0) Array.Clear(DtRx, 0, DtRx.Length);
             s = "0x" + BitConverter.ToUInt32(DtRx, 0).ToString("X3") + " / " + BitConverter.ToUInt32(DtRx, 0).ToString("D");
             this.lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_COBId.Text = s;
 
@@ -229,6 +230,7 @@ namespace SYMETEC
 
             // TransmType
             e = _cNode.NodeReadSDO(_cCan.u8CanOpenNodeID, u16TPDOComm, 2, 0x4f, ref DtRx);
+            if (e != 0) Array.Clear(DtRx, 0, DtRx.Length);
             s = "0x" + BitConverter.ToUInt32(DtRx, 0).ToString("X2") + " / " + BitConverter.ToUInt32(DtRx, 0).ToString("D");
             this.lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_TransmType.Text = s;
 
@@ -238,6 +240,7 @@ namespace SYMETEC
 
             // Inhibit Time
             e = _cNode.NodeReadSDO(_cCan.u8CanOpenNodeID, u16TPDOComm, 3, 0x4b, ref DtRx);
+            if (e != 0) Array.Clear(DtRx, 0, DtRx.Length);
             this.lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_InhibTime.Text = (BitConverter.ToUInt32(DtRx, 0).ToString());
             // Inhibit time and event timer are 16-bit entries, so only the first two bytes are
             // kept in the cache.
@@ -245,12 +248,14 @@ namespace SYMETEC
 
             // Event Time
             e = _cNode.NodeReadSDO(_cCan.u8CanOpenNodeID, u16TPDOComm, 5, 0x4b, ref DtRx);
+            if (e != 0) Array.Clear(DtRx, 0, DtRx.Length);
             this.lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_EventTimer.Text = (BitConverter.ToUInt32(DtRx, 0).ToString());
             _cNode.m_NodeData[u8NodeId].m_TPDOData[tpdoNr].u16EventTimer = BitConverter.ToUInt16(DtRx, 0);
 
 
             // Sync Start value
             e = _cNode.NodeReadSDO(_cCan.u8CanOpenNodeID, u16TPDOComm, 6, 0x4f, ref DtRx);
+            if (e != 0) Array.Clear(DtRx, 0, DtRx.Length);
             this.lbl_SetupTPDO_TPDO_ReadSettingsDev_Comm_SyncStartVal.Text = (BitConverter.ToUInt32(DtRx, 0).ToString());
 
             _cNode.m_NodeData[u8NodeId].m_TPDOData[tpdoNr].u8SyncStartVal = (byte)BitConverter.ToChar(DtRx, 0);
@@ -262,7 +267,8 @@ namespace SYMETEC
         private void ReadTPDOConfigMapping(byte tpdoNr)
         {
             // Reads the mapping object of one TPDO, shows each of the eight entries and caches
-            // them together with the mapping count. Read errors are not checked.
+            // them together with the mapping count. A failed read shows and caches 0, so a slot
+            // that the device lacks is kept empty and not filled with the slot before.
             int e = 0;
             uint Index = 0;
             byte[] DtRx = new byte[4];
@@ -276,6 +282,7 @@ namespace SYMETEC
             // Mapping
             // Mapping Anzahl 
             e = _cNode.NodeReadSDO(_cCan.u8CanOpenNodeID, u16TPDOMapp, 0, 0x4f, ref DtRx);
+            if (e != 0) Array.Clear(DtRx, 0, DtRx.Length);
             this.lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_NrEntrys.Text = (BitConverter.ToUInt32(DtRx, 0).ToString());
             // Index is the number of mapping entries in use. Labels for slots above it are
             // disabled but still show and cache the value read from the device, so WriteTPDOConfig
@@ -286,6 +293,7 @@ namespace SYMETEC
             _cNode.m_NodeData[u8NodeId].m_TPDOData[tpdoNr].u8MappingCnt = (byte)BitConverter.ToChar(DtRx, 0);
 
             e = _cNode.NodeReadSDO(_cCan.u8CanOpenNodeID, u16TPDOMapp, 1, 0x43, ref DtRx);
+            if (e != 0) Array.Clear(DtRx, 0, DtRx.Length);
             s = "0x" + BitConverter.ToUInt32(DtRx, 0).ToString("X8") + " / " + BitConverter.ToUInt32(DtRx, 0).ToString("D");
             this.lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_1.Text = s;
 
@@ -295,6 +303,7 @@ namespace SYMETEC
 
             // Map 2
             e = _cNode.NodeReadSDO(_cCan.u8CanOpenNodeID, u16TPDOMapp, 2, 0x43, ref DtRx);
+            if (e != 0) Array.Clear(DtRx, 0, DtRx.Length);
             s = "0x" + BitConverter.ToUInt32(DtRx, 0).ToString("X8") + " / " + BitConverter.ToUInt32(DtRx, 0).ToString("D");
             this.lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_2.Text = s;
             if (Index < 2) this.lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_2.Enabled = false;
@@ -304,6 +313,7 @@ namespace SYMETEC
 
             // Map 3
             e = _cNode.NodeReadSDO(_cCan.u8CanOpenNodeID, u16TPDOMapp, 3, 0x43, ref DtRx);
+            if (e != 0) Array.Clear(DtRx, 0, DtRx.Length);
             s = "0x" + BitConverter.ToUInt32(DtRx, 0).ToString("X8") + " / " + BitConverter.ToUInt32(DtRx, 0).ToString("D");
             this.lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_3.Text = s;
             if (Index < 3) this.lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_3.Enabled = false;
@@ -313,6 +323,7 @@ namespace SYMETEC
 
             // Map 4
             e = _cNode.NodeReadSDO(_cCan.u8CanOpenNodeID, u16TPDOMapp, 4, 0x43, ref DtRx);
+            if (e != 0) Array.Clear(DtRx, 0, DtRx.Length);
             s = "0x" + BitConverter.ToUInt32(DtRx, 0).ToString("X8") + " / " + BitConverter.ToUInt32(DtRx, 0).ToString("D");
             this.lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_4.Text = s;
             if (Index < 4) this.lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_4.Enabled = false;
@@ -322,6 +333,7 @@ namespace SYMETEC
 
             // Map 5
             e = _cNode.NodeReadSDO(_cCan.u8CanOpenNodeID, u16TPDOMapp, 5, 0x43, ref DtRx);
+            if (e != 0) Array.Clear(DtRx, 0, DtRx.Length);
             s = "0x" + BitConverter.ToUInt32(DtRx, 0).ToString("X8") + " / " + BitConverter.ToUInt32(DtRx, 0).ToString("D");
             this.lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_5.Text = s;
             if (Index < 5) this.lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_5.Enabled = false;
@@ -331,6 +343,7 @@ namespace SYMETEC
 
             // Map 6
             e = _cNode.NodeReadSDO(_cCan.u8CanOpenNodeID, u16TPDOMapp, 6, 0x43, ref DtRx);
+            if (e != 0) Array.Clear(DtRx, 0, DtRx.Length);
             s = "0x" + BitConverter.ToUInt32(DtRx, 0).ToString("X8") + " / " + BitConverter.ToUInt32(DtRx, 0).ToString("D");
             this.lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_6.Text = s;
             if (Index < 6) this.lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_6.Enabled = false;
@@ -339,6 +352,7 @@ namespace SYMETEC
 
             // Map 7
             e = _cNode.NodeReadSDO(_cCan.u8CanOpenNodeID, u16TPDOMapp, 7, 0x43, ref DtRx);
+            if (e != 0) Array.Clear(DtRx, 0, DtRx.Length);
             s = "0x" + BitConverter.ToUInt32(DtRx, 0).ToString("X8") + " / " + BitConverter.ToUInt32(DtRx, 0).ToString("D");
             this.lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_7.Text = s;
             if (Index < 7) this.lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_7.Enabled = false;
@@ -347,6 +361,7 @@ namespace SYMETEC
 
             // Map 8
             e = _cNode.NodeReadSDO(_cCan.u8CanOpenNodeID, u16TPDOMapp, 8, 0x43, ref DtRx);
+            if (e != 0) Array.Clear(DtRx, 0, DtRx.Length);
             s = "0x" + BitConverter.ToUInt32(DtRx, 0).ToString("X8") + " / " + BitConverter.ToUInt32(DtRx, 0).ToString("D");
             this.lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_8.Text = s;
             if (Index < 8) this.lbl_SetupTPDO_TPDO_ReadSettingsDev_Mapp_8.Enabled = false;
